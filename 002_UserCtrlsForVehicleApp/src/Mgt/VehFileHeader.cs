@@ -1,0 +1,30 @@
+using System;
+
+namespace UserCtrlsForVehicleApp.Mgt
+{
+	/// <summary>
+	/// Header parsing always reads from index 0 and ignores offset. res stays null unless both
+	/// times are positive.
+	/// </summary>
+	internal class VehFileHeader : DataBase<VehFileHeader>
+	{
+		public VEH_FILE_HEADER vehFileHeader;
+
+		public override void FillByBinary(byte[] bts, int offset = 0, int len = -1, int ProtocolVersion = 0)
+		{
+			bool flag = bts != null && bts.Length >= offset + System.Runtime.InteropServices.Marshal.SizeOf(this.vehFileHeader);
+			if (flag)
+			{
+				VEH_FILE_HDDATA vehFileHDData = DataBase<VehFileHDData>.NewEntity(bts, 0, -1, 0).vehFileHDData;
+				bool flag2 = vehFileHDData.startTime > 0 && vehFileHDData.endTime > 0;
+				if (flag2)
+				{
+					this.vehFileHeader.head = vehFileHDData;
+					this.vehFileHeader.res = new byte[472];
+					// The 472 reserved bytes follow the head.
+					Array.Copy(bts, offset + System.Runtime.InteropServices.Marshal.SizeOf(this.vehFileHeader.head), this.vehFileHeader.res, 0, 472);
+				}
+			}
+		}
+	}
+}
