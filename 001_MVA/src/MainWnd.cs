@@ -46,7 +46,7 @@ namespace MVA
 		
         private UserCtrlsForVehicleApp.RealGPSView.RealGPSView _realGPSView;
 		private UserCtrlsForVehicleApp.HistoryGPSView.HistoryGPSView _historyGPSView;
-		private LocalParam _localParamView;
+		private UserCtrlsForVehicleApp.LocalParam.LocalParam _localParamView;
 		private EnforcementPlayBack _enfocementPlayBackView;  
 		private EnfocementRealView _enfocementRealView;
 
@@ -158,7 +158,7 @@ namespace MVA
 			ConsolePanelView = new TabPageConsolePanel();
 			
 			_historyGPSView = new HistoryGPSView();
-			_localParamView = new LocalParam();
+			_localParamView = new UserCtrlsForVehicleApp.LocalParam.LocalParam();
 			_enfocementPlayBackView = new EnforcementPlayBack();
 			_enfocementRealView = new EnfocementRealView();
 

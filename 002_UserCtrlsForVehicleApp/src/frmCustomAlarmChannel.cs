@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using UserCtrlsForVehicleApp.PublicCtrls;
 using UserCtrlsForVehicleApp.Mgt;
-using UserCtrlsForVehicleApp.Common;
 using StringSource;
 using System.Runtime.InteropServices;
 

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using UserCtrlsForVehicleApp.Mgt;
 using UserCtrlsForVehicleApp.PlayBackViewCtrls;
-using PlayM4SDK;
 
 using UserCtrlsForVehicleApp.SDK;
 

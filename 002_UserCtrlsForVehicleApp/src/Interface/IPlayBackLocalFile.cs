@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading;
-using CCTV.SDK.Library;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using PlayM4SDK;
-using UserCtrlsForVehicleApp.Mb2000SDK;
 using UserCtrlsForVehicleApp.Mgt;
 using UserCtrlsForVehicleApp.PlayBackViewCtrls;
 using UserCtrlsForVehicleApp.PublicCtrls;

@@ -1,16 +1,10 @@
 using System;
 using System.IO;
-using HKSDWDevLib;
-using UserCtrlsForVehicleApp.Plate;
 using StringSource;
-using CCTVLib;
 using System.Threading;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using UserCtrlsForVehicleApp.Pic;
-using HKSDWDevLib.HKDVRStruct;
 using System.Runtime.Serialization.Formatters.Binary;
-using UserCtrlsForVehicleApp.Pull;
 namespace UserCtrlsForVehicleApp.Mgt
 {
     public class TreeNodeMgt

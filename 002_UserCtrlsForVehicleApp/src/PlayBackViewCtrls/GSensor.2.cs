@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using UserCtrlsForVehicleApp.Mgt;
-using PlayM4SDK;
 
 using UserCtrlsForVehicleApp.SDK;
 

@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using System.Linq;
 
 using UserCtrlsForVehicleApp.SDK;
-using UserCtrlsForVehicleApp.Base;
 using UserCtrlsForVehicleApp.Mgt;
-using UserCtrlsForVehicleApp.ConstantParams;
 using UserCtrlsForVehicleApp.PublicCtrls;
 
 namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using UserCtrlsForVehicleApp.SDK;
-using UserCtrlsForVehicleApp.Util;
 
 namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
 {

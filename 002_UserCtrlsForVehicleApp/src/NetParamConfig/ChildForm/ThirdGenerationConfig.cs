@@ -1,7 +1,6 @@
 using StringSource;
 using UserCtrlsForVehicleApp.Mgt;
 using UserCtrlsForVehicleApp.PublicCtrls;
-using UserCtrlsForVehicleApp.UserMgt;
 using System;
 using System.ComponentModel;
 using System.Drawing;

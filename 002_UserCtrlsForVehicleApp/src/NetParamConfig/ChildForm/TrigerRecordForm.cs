@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using UserCtrlsForVehicleApp.Mgt;
 using UserCtrlsForVehicleApp.PublicCtrls;
-using UserCtrlsForVehicleApp.PicHandle;
 
 namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
 {
