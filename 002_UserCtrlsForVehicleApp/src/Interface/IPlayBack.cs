@@ -65,7 +65,7 @@ namespace UserCtrlsForVehicleApp.Interface
             set;
         }
 
-        PrivateVehicleDataCallBack PrivateCallback
+        PlayM4SDK.PrivateVehicleDataCallBack PrivateCallback
         {
             get;
             set;

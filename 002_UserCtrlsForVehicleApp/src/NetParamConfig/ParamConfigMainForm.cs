@@ -177,7 +177,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig
                         _bSaveAllSuccess = false;
                         // Error code 7 stops the remaining sections. The completion handler checks
                         // the same code to show ConnectDeviceFail and skip the restart offer.
-                        if (UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigCommand.GetInstance().GetLastError() == 7)
+                        if (UserCtrlsForVehicleApp.ConfigCommand.GetInstance().GetLastError() == 7)
                         {
                             break;
                         }
@@ -208,7 +208,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig
                             this._bGetConfig = false;
                             break;
                         }
-                        if (UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigCommand.GetInstance().GetLastError() == 7)
+                        if (UserCtrlsForVehicleApp.ConfigCommand.GetInstance().GetLastError() == 7)
                         {
                             _bGetConfig = false;
                             break;
@@ -216,8 +216,8 @@ namespace UserCtrlsForVehicleApp.NetParamConfig
                         // Only error codes 23 and 0 mark a section as not supported. A section
                         // failing with any other code gets no entry, so it still shows no status
                         // label and is still written by a save-all.
-                        if (UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigCommand.GetInstance().GetLastError() == 23 
-                            || UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigCommand.GetInstance().GetLastError() == 0)
+                        if (UserCtrlsForVehicleApp.ConfigCommand.GetInstance().GetLastError() == 23 
+                            || UserCtrlsForVehicleApp.ConfigCommand.GetInstance().GetLastError() == 0)
                         {
                             _dicStatus.Add(config, ConfigStatus.NotSupport);
                         }
@@ -741,17 +741,17 @@ namespace UserCtrlsForVehicleApp.NetParamConfig
                         // Maps the last error code to a message: 7 gives ConnectDeviceFail, 23 or
                         // 11 give SetConfigNotSupport, 13 gives NoRight, and anything else gives
                         // SaveConfig Fail.
-                        if (UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigCommand.GetInstance().GetLastError() == 7)
+                        if (UserCtrlsForVehicleApp.ConfigCommand.GetInstance().GetLastError() == 7)
                         {
                            MsgBox msgb1 = new MsgBox(StringSource.StringSrc.GetInstance().FindSourceString("ConnectDeviceFail"),MsgBox.FormType.OK);
                            msgb1.ShowDialog();
                         }
-                        else if (UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigCommand.GetInstance().GetLastError() == 23 || UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigCommand.GetInstance().GetLastError() == 11)
+                        else if (UserCtrlsForVehicleApp.ConfigCommand.GetInstance().GetLastError() == 23 || UserCtrlsForVehicleApp.ConfigCommand.GetInstance().GetLastError() == 11)
                         {
                             MsgBox msgb2 = new MsgBox(StringSource.StringSrc.GetInstance().FindSourceString("SetConfigNotSupport"), MsgBox.FormType.OK);
                             msgb2.ShowDialog();
                         }
-                        else if (UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigCommand.GetInstance().GetLastError() == 13)
+                        else if (UserCtrlsForVehicleApp.ConfigCommand.GetInstance().GetLastError() == 13)
                         {
                             MsgBox msgb3 = new MsgBox(StringSource.StringSrc.GetInstance().FindSourceString("NoRight"), MsgBox.FormType.OK);
                             msgb3.ShowDialog();
@@ -831,7 +831,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig
             }
             else
             {
-                if (UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigCommand.GetInstance().GetLastError() == 7)
+                if (UserCtrlsForVehicleApp.ConfigCommand.GetInstance().GetLastError() == 7)
                 {
                     MsgBox msgb = new MsgBox(StringSource.StringSrc.GetInstance().FindSourceString("ConnectDeviceFail"), MsgBox.FormType.OK);
                     msgb.ShowDialog();

@@ -17,7 +17,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
     /// network-camera inputs. With 4 local and 2 analog inputs, indexes 0-3 are local, 4-5 are
     /// analog (analog index = chan - 4), and 6 onward are camera inputs (camera index = chan - 6).
     /// </summary>
-    public class AlarmInConfig : UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigBase
+    public class AlarmInConfig : UserCtrlsForVehicleApp.NetParamConfig.ConfigBase
     {
         private const int MAX_IP_ALARMIN = 128;
         /// <summary>

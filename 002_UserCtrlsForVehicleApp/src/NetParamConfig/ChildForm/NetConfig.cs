@@ -6,7 +6,7 @@ using UserCtrlsForVehicleApp.SDK;
 using UserCtrlsForVehicleApp.PublicCtrls;
 namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
 {
-    public partial class NetConfig : UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigBase
+    public partial class NetConfig : UserCtrlsForVehicleApp.NetParamConfig.ConfigBase
     {
         /// <summary>
         /// This holds the device structs together with flags recording which reads succeeded. The

@@ -146,7 +146,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
         public override bool GetConfig()
         {
             HCNetSDK.NET_DVR_GetPTZProtocol(base._deviceInfo.nLoginID, ref this._ptzCfg);
-            object struConfig = UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigCommand.GetInstance().GetDVRConfig(this._SerialPortData._struRS232, base._deviceInfo.nLoginID, UserCtrlsForVehicleApp.SDK.SDKCommand.NET_DVR_GET_RS232CFG_V30, 0);
+            object struConfig = UserCtrlsForVehicleApp.ConfigCommand.GetInstance().GetDVRConfig(this._SerialPortData._struRS232, base._deviceInfo.nLoginID, UserCtrlsForVehicleApp.SDK.SDKCommand.NET_DVR_GET_RS232CFG_V30, 0);
             if (struConfig != null)
             {
                 this._SerialPortData._bRS232 = true;
@@ -159,7 +159,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             }
             for (int i = 0; i < (base._deviceInfo.szByChanNum); i++)
             {
-                struConfig = UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigCommand.GetInstance().GetDVRConfig(this._SerialPortData._ar485[i], base._deviceInfo.nLoginID, UserCtrlsForVehicleApp.SDK.SDKCommand.NET_DVR_GET_DECODERCFG_V30, i + 1);
+                struConfig = UserCtrlsForVehicleApp.ConfigCommand.GetInstance().GetDVRConfig(this._SerialPortData._ar485[i], base._deviceInfo.nLoginID, UserCtrlsForVehicleApp.SDK.SDKCommand.NET_DVR_GET_DECODERCFG_V30, i + 1);
                 if (struConfig != null)
                 {
                     // The flag decides whether this channel appears in the channel list and
@@ -176,7 +176,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             {
                 // IP channels follow the analog range in device numbering, so IP slot 0 is channel
                 // MAX_ANALOG_CHANNUM + 1.
-                struConfig = UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigCommand.GetInstance().GetDVRConfig(this._SerialPortData._Ip485[j], base._deviceInfo.nLoginID, UserCtrlsForVehicleApp.SDK.SDKCommand.NET_DVR_GET_DECODERCFG_V30, (j + 1) + ApplicationDefine.MAX_ANALOG_CHANNUM);
+                struConfig = UserCtrlsForVehicleApp.ConfigCommand.GetInstance().GetDVRConfig(this._SerialPortData._Ip485[j], base._deviceInfo.nLoginID, UserCtrlsForVehicleApp.SDK.SDKCommand.NET_DVR_GET_DECODERCFG_V30, (j + 1) + ApplicationDefine.MAX_ANALOG_CHANNUM);
                 if (struConfig != null)
                 {
                     this._SerialPortData._IpB485[j] = true;
@@ -547,7 +547,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
 
         public override bool SetConfig()
         {
-            bool flag = UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigCommand.GetInstance().SetDVRConfig(this._SerialPortData._struRS232, base._deviceInfo.nLoginID, UserCtrlsForVehicleApp.SDK.SDKCommand.NET_DVR_SET_RS232CFG_V30, 0);
+            bool flag = UserCtrlsForVehicleApp.ConfigCommand.GetInstance().SetDVRConfig(this._SerialPortData._struRS232, base._deviceInfo.nLoginID, UserCtrlsForVehicleApp.SDK.SDKCommand.NET_DVR_SET_RS232CFG_V30, 0);
             // RS-232 is written first. If it fails, no RS-485 channel is written. Each later
             // failure likewise stops the remaining writes and records the failure.
             if (!flag)
@@ -564,7 +564,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             base._bSetConfigStatus = flag;
             for (int i = 0; i < (base._deviceInfo.szByChanNum); i++)
             {
-                flag = UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigCommand.GetInstance().SetDVRConfig(this._SerialPortData._ar485[i], base._deviceInfo.nLoginID, UserCtrlsForVehicleApp.SDK.SDKCommand.NET_DVR_SET_DECODERCFG_V30, i + 1);
+                flag = UserCtrlsForVehicleApp.ConfigCommand.GetInstance().SetDVRConfig(this._SerialPortData._ar485[i], base._deviceInfo.nLoginID, UserCtrlsForVehicleApp.SDK.SDKCommand.NET_DVR_SET_DECODERCFG_V30, i + 1);
                 if (!flag)
                 {
                     base._bSetConfigStatus = flag;
@@ -578,7 +578,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 // arIPEnable[j].
                 if (base._deviceInfo.arIPEnable[j])
                 {
-                    flag = UserCtrlsForVehicleApp.NetParamConfig.ChildForm.ConfigCommand.GetInstance().SetDVRConfig(this._SerialPortData._Ip485[j], base._deviceInfo.nLoginID, UserCtrlsForVehicleApp.SDK.SDKCommand.NET_DVR_SET_DECODERCFG_V30, (j + 1) + ApplicationDefine.MAX_ANALOG_CHANNUM);
+                    flag = UserCtrlsForVehicleApp.ConfigCommand.GetInstance().SetDVRConfig(this._SerialPortData._Ip485[j], base._deviceInfo.nLoginID, UserCtrlsForVehicleApp.SDK.SDKCommand.NET_DVR_SET_DECODERCFG_V30, (j + 1) + ApplicationDefine.MAX_ANALOG_CHANNUM);
                     if (!flag)
                     {
                         base._bSetConfigStatus = flag;
