@@ -408,7 +408,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig
             object objConfig = ConfigCommand.GetInstance().GetDVRConfig(_deviceData._struDeviceCFG, _deviceInfo.nLoginID, SDKCommand.NET_DVR_GET_DEVICECFG_V40, 0);
             if (objConfig != null)
             {
-                _deviceData._struDeviceCFG = (UserCtrlsForVehicleApp.SDK.SDKStruct.NET_DVR_DEVICECFG_V40)objConfig;
+                _deviceData._struDeviceCFG = (NET_DVR_DEVICECFG_V40)objConfig;
 
                 // ShowBasicConfig checks this flag before showing any field.
                 _deviceData._bDeviceCFG = true;
