@@ -109,6 +109,19 @@ namespace UserCtrlsForVehicleApp
             }
             return TempBool;
         }
+
+        /// <summary>
+        /// The same calls for callers that pass the command as its number.
+        /// </summary>
+        public object GetDVRConfig(object obj, int nLoginID, int Command, int nChannel)
+        {
+            return GetDVRConfig(obj, nLoginID, (SDKCommand)Command, nChannel);
+        }
+
+        public bool SetDVRConfig(object obj, int nLoginID, int Command, int nChannel)
+        {
+            return SetDVRConfig(obj, nLoginID, (SDKCommand)Command, nChannel);
+        }
         #endregion
 
         #region <Internal Get Or Set>

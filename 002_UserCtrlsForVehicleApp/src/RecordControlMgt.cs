@@ -240,9 +240,9 @@ namespace UserCtrlsForVehicleApp
                 return false;
 
             //先取出不带路径的文件名 F:\\Record2\\CH16_20150113000000.mp4
-            int nFirstIndex = strFullFilePath.LastIndexOf(@"\");
-            // With no backslash, LastIndexOf gives -1, so Substring(0) keeps the whole string as
-            // the name.
+            int nFirstIndex = strFullFilePath.LastIndexOfAny(new char[] { '\\', '/' });
+            // Both separators count, so folders listed on Windows and on Linux both work. With
+            // neither, LastIndexOfAny gives -1, so Substring(0) keeps the whole string as the name.
             string strFileName = strFullFilePath.Substring(nFirstIndex + 1);
 
             //正则表达式
@@ -330,8 +330,8 @@ namespace UserCtrlsForVehicleApp
                 return false;
 
             //先取出开头的文件名
-            int nFirstIndex = strFullFilePath.LastIndexOf(@"\");
-            // Same name extraction as ParaseFileInfoByFileName: a path with no backslash is used
+            int nFirstIndex = strFullFilePath.LastIndexOfAny(new char[] { '\\', '/' });
+            // Same name extraction as ParaseFileInfoByFileName: a path with no separator is used
             // whole.
             string strFileName = strFullFilePath.Substring(nFirstIndex + 1);
 
@@ -602,7 +602,7 @@ namespace UserCtrlsForVehicleApp
                                 nHandle = DiskFileSDK.DVR_FILE_FindFileEx(hddNames[k], i + 1, nFileType, 0, ref stStartTime, ref stStopTime);
                                 if (nHandle < 0)
                                 {
-                                    uint err = DiskFileSDK.DVR_FILE_GetLastError();
+                                    int err = DiskFileSDK.DVR_FILE_GetLastError();
                                     continue;
                                 }
 

@@ -385,10 +385,14 @@ namespace UserCtrlsForVehicleApp
             // added again, so their state carries over between layouts.
             tableLayoutSplitWndPanel.Controls.Clear();
             tableLayoutSplitWndPanel.RowCount = iRowCount; //设置行数
+            // Styles from the previous layout are dropped: Mono shares the percentages among every
+            // style in the collection, not only the first RowCount/ColumnCount ones.
+            tableLayoutSplitWndPanel.RowStyles.Clear();
+            tableLayoutSplitWndPanel.ColumnStyles.Clear();
 
             for (int i = 0; i < iRowCount; i++)
             {
-                tableLayoutSplitWndPanel.RowStyles.Add(new System.Windows.Forms.ColumnStyle
+                tableLayoutSplitWndPanel.RowStyles.Add(new System.Windows.Forms.RowStyle
                     (System.Windows.Forms.SizeType.Percent, 50F));
             }
 

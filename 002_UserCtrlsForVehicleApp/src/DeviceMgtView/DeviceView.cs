@@ -173,7 +173,7 @@ namespace UserCtrlsForVehicleApp.DeviceMgtView
 
                 // Only active-mode devices can be logged in or out from here. Push-mode devices
                 // get delete only, and any other mode shows an empty menu.
-                if (device.nConnectMode == ConnectMode.ConnectMode_Active)
+                if (device.nConnectMode == ConnectMode.PullMode)
                 {
                     string menuText = "";
                     ToolStripItem item = null;

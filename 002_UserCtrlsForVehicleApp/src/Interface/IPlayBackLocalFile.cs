@@ -1632,7 +1632,9 @@ namespace UserCtrlsForVehicleApp.Interface
                     {
                         picPath = LocalParamMgt.GetInstance ().PlayBackSnapPath  + @"\" + string.Format("chan{0:D2}_{1:D4}{2:D2}{3:D2}{4:D2}{5:D2}{6:D2}.jpg", new object[] { iChan + 1, lTimeTag.Year, lTimeTag.Month, lTimeTag.Day, lTimeTag.Hour, lTimeTag.Minute, lTimeTag.Second });
                     }                  
-                    image.Save(picPath);
+                    // The path is built with backslashes; GDI+ writes the picture under the name as given,
+                    // so the separators are made the system's own.
+                    image.Save(picPath.Replace('\\', Path.DirectorySeparatorChar));
                 }
             }
             catch (Exception e)

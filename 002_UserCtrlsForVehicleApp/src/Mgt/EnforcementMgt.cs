@@ -36,6 +36,7 @@ namespace UserCtrlsForVehicleApp.Mgt
         KEY_seatbelts = 0x4000,
         KEY_safedistance = 0x80000,
         KEY_lowestspeed = 0x100000,
+        KEY_lowspeed = KEY_lowestspeed,
         KEY_highway = 0x200000
     }
 
@@ -53,7 +54,8 @@ namespace UserCtrlsForVehicleApp.Mgt
         MODE_6 = 5,
         MODE_7 = 6,
         MODE_8 = 7,
-        MODE_9 = 8
+        MODE_9 = 8,
+        MODE_A = 9
     }
 }
 

@@ -75,7 +75,7 @@ namespace UserCtrlsForVehicleApp.Mgt
                 // responds.
                 ret = HCNetSDK.NET_DVR_AlarmSetupRequest(_Device.nLoginID, ref arparam);
             }
-            else if (_Device.nConnectMode == ConnectMode.PollingMode)
+            else if (_Device.nConnectMode == ConnectMode.PullMode)
             {
                 //调用NET_DVR_SetupAlarmChan_V30()接口建立报警上传通道，获取报警等信息
                 iRet = HCNetSDK.NET_DVR_SetupAlarmChan_V30(_Device.nLoginID);

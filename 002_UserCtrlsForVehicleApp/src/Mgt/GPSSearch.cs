@@ -53,6 +53,8 @@ namespace UserCtrlsForVehicleApp.Mgt
             NET_DVR_GET_GPS_DATA_PARAM struGpsSearch = new NET_DVR_GET_GPS_DATA_PARAM();
             TimePoint p = new TimePoint();
             p.struTimePoint = ConvertTime(time);
+            // The point shares the place of the span in the request, so it is sent as its begin.
+            struGpsSearch.struSeg.struBeginTime = p.struTimePoint;
             // Command type 1 selects a single-time lookup; the range search uses 0.
             struGpsSearch.dwCmdType = 1;
             _gpsHisHandle = HCNetSDK.NET_DVR_GetVehicleGpsInfo(_Device.nLoginID, ref struGpsSearch,

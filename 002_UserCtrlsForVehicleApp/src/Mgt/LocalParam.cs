@@ -74,6 +74,13 @@ namespace UserCtrlsForVehicleApp.Mgt
                 System.IO.Directory.CreateDirectory(strPlayBackDown);
             }
 
+            //device log
+            strDeviceLogPath = strPath + "\\DeviceLog";
+            if (!System.IO.Directory.Exists(strDeviceLogPath))
+            {
+                System.IO.Directory.CreateDirectory(strDeviceLogPath);
+            }
+
 
             /*
             strEnforcePicPath和strEnfocePath的路径指向不同; 

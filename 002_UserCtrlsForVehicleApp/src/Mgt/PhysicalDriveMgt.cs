@@ -42,6 +42,8 @@ namespace UserCtrlsForVehicleApp.Mgt
 
 		private List<RUN_INFO> _resultRunInfo;
 
+		private List<DateTime> _resultTime;
+
 		public int errorCode;
 
 		private static object _locker = new object();
@@ -96,7 +98,16 @@ namespace UserCtrlsForVehicleApp.Mgt
 				this._fileNameKV.Add(text, text2);
 			}
 			this._resultRunInfo = new List<RUN_INFO>();
+			this._resultTime = new List<DateTime>();
 			this.Worker();
+		}
+
+		/// <summary>
+		/// The record times of the last search's results, in the same order as its RUN_INFO list.
+		/// </summary>
+		public List<DateTime> ResultTime
+		{
+			get { return this._resultTime; }
 		}
 
 		/// <summary>
@@ -212,10 +223,9 @@ namespace UserCtrlsForVehicleApp.Mgt
 										bool flag9 = vehFileHDData.fileNull == 1;
 										if (!flag9)
 										{
-											// A file counts when it starts in the range or ends
-											// inside it; a file that spans the whole range matches
-											// neither test.
-											bool flag10 = (vehFileHDData.startTime >= this._sTime && vehFileHDData.startTime <= this._eTime) || (vehFileHDData.endTime > this._sTime && vehFileHDData.endTime <= this._eTime);
+											// A file counts when its span overlaps the range, a file
+											// that spans the whole range included.
+											bool flag10 = vehFileHDData.startTime <= this._eTime && vehFileHDData.endTime >= this._sTime;
 											if (flag10)
 											{
 												string text = string.Empty;
@@ -313,6 +323,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 						if (isOk)
 						{
 							this._resultRunInfo.Add(vehRunInfo.RunInfo);
+							this._resultTime.Add(TimeFormat.ConvertTime((long)list[k].timeStamp));
 						}
 					}
 					this._runInfoCallBack(this._resultRunInfo);

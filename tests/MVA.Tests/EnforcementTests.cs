@@ -1,0 +1,173 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using UserCtrlsForVehicleApp;
+using UserCtrlsForVehicleApp.Enforcement;
+using UserCtrlsForVehicleApp.Interface;
+using UserCtrlsForVehicleApp.Mgt;
+using Xunit;
+
+namespace MVA.Tests
+{
+    /// <summary>
+    /// The enforcement playback view fed a folder of evidence recordings, as its folder picker feeds it.
+    /// </summary>
+    public class EnforcementTests
+    {
+        static readonly DateTime Start = new DateTime(2024, 1, 5, 10, 30, 0);
+
+        static object Member(object o, string name, params object[] args)
+        {
+            const BindingFlags all = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            FieldInfo f = o.GetType().GetField(name, all);
+            return f != null ? f.GetValue(o) : o.GetType().GetMethod(name, all).Invoke(o, args);
+        }
+
+        static void BE(List<byte> b, uint v, int n = 4)
+        {
+            for (int i = n - 1; i >= 0; i--) b.Add((byte)(v >> (8 * i)));
+        }
+
+        /// <summary>
+        /// An MP4 of an ftyp and a moov with only its mvhd: creation time and duration, nothing to decode.
+        /// </summary>
+        static void WriteMp4(string path, DateTime created, uint seconds)
+        {
+            List<byte> b = new List<byte>();
+            BE(b, 20); b.AddRange("ftypisom".Select(c => (byte)c)); BE(b, 0x200); b.AddRange("isom".Select(c => (byte)c));
+            BE(b, 116); b.AddRange("moov".Select(c => (byte)c));
+            BE(b, 108); b.AddRange("mvhd".Select(c => (byte)c)); BE(b, 0);
+            uint t = (uint)(created - new DateTime(1904, 1, 1)).TotalSeconds;
+            BE(b, t); BE(b, t); BE(b, 1000); BE(b, seconds * 1000); BE(b, 0x10000); BE(b, 0x100, 2);
+            b.AddRange(new byte[10]);
+            foreach (uint m in new uint[] { 0x10000, 0, 0, 0, 0x10000, 0, 0, 0, 0x40000000 }) BE(b, m);
+            b.AddRange(new byte[24]); BE(b, 2);
+            File.WriteAllBytes(path, b.ToArray());
+        }
+
+        static string EvidenceFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "enf-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            WriteMp4(Path.Combine(dir, "ch01_20240105103000_0003.mp4"), Start, 60);
+            WriteMp4(Path.Combine(dir, "ch02_20240105103000_1301.mp4"), Start, 60);
+            WriteMp4(Path.Combine(dir, "ch03_20240105103000.mp4"), Start, 60);
+            return dir;
+        }
+
+        static void WithView(Action<EnforcementPlayBack> test)
+        {
+            Form host = new Form();
+            EnforcementPlayBack view = new EnforcementPlayBack();
+            view.Dock = DockStyle.Fill;
+            host.Controls.Add(view);
+            try
+            {
+                host.Show();
+                Application.DoEvents();
+                test(view);
+            }
+            finally
+            {
+                view.StopPlay();
+                host.Close();
+                host.Dispose();
+            }
+        }
+
+        [Fact]
+        public void AFoldersEvidenceFilesAreListedWithTheirTypes()
+        {
+            string dir = EvidenceFolder();
+            WithView(view =>
+            {
+                Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir);
+
+                ListView list = (ListView)Member(view, "listViewFile");
+                Assert.Equal(new[] { "1|3", "2|2 (1301)" },
+                    list.Items.Cast<ListViewItem>().Select(i => i.Text + "|" + i.SubItems[3].Text));
+                FILE_INFO retrograde = RecordControlMgt.GetInstance().GetAllRecordFilesInfo()[1];
+                Assert.Equal(1, retrograde.EnforceMode);
+                Assert.Equal(2, retrograde.nEnfoceType);
+                Assert.Equal(1301, retrograde.nSubFileType);
+            });
+        }
+
+        [Fact]
+        public void TheCutButtonWritesAnEvidenceClipWithItsTypeIntoTheEnforcementFolder()
+        {
+            string dir = EvidenceFolder();
+            WithView(view =>
+            {
+                Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir);
+                ListView list = (ListView)Member(view, "listViewFile");
+                list.Items[0].Selected = true;
+                Member(view, "listViewFile_DoubleClick", list, EventArgs.Empty);
+                IPlayBack playBack = (IPlayBack)Member(view, "_PlayBack");
+                for (int i = 0; i < 60 && playBack.GetCurChanPlayFile(0) == null; i++)
+                {
+                    System.Threading.Thread.Sleep(50);
+                    Application.DoEvents();
+                }
+
+                bool clicked = false;
+                Timer driver = new Timer { Interval = 100 };
+                driver.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.OfType<MsgBox>().ToList())
+                    {
+                        box.Close();
+                    }
+                    Form cut = Application.OpenForms.OfType<frmCutVideo>().FirstOrDefault();
+                    if (cut != null && !clicked)
+                    {
+                        clicked = true;
+                        ((Button)cut.Controls["btnOK"]).PerformClick();
+                    }
+                };
+                driver.Start();
+                Member((PlayControlCtrl)Member(view, "playControlCtrl"), "pictureBoxCut_Click", null, EventArgs.Empty);
+                driver.Stop();
+
+                string cutFile = Path.Combine(LocalParamMgt.GetInstance().EnforcePath, "ch01_20240105103000_0003.mp4");
+                Assert.True(File.Exists(cutFile), cutFile);
+                File.Delete(cutFile);
+            });
+        }
+
+        [Fact]
+        public void AFolderWithoutEvidenceRecordingsGivesTheNoFileMessage()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "enf-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(Path.Combine(dir, "ch01_20240105103000.mp4"), new byte[0]);
+            List<string> shown = new List<string>();
+            Timer closer = new Timer { Interval = 100 };
+            closer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.OfType<MsgBox>().ToList())
+                {
+                    shown.AddRange(Texts(box));
+                    box.Close();
+                }
+            };
+            WithView(view =>
+            {
+                closer.Start();
+                Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir);
+                closer.Stop();
+
+                Assert.Contains(StringSource.StringSrc.GetInstance().FindSourceString("No Disk File Found"), shown);
+                Assert.Equal(0, ((ListView)Member(view, "listViewFile")).Items.Count);
+            });
+        }
+
+        static IEnumerable<string> Texts(Control c)
+        {
+            return new[] { c.Text }.Concat(c.Controls.Cast<Control>().SelectMany(Texts));
+        }
+    }
+}
