@@ -1,5 +1,7 @@
 #!/usr/bin/env bash
-# Runs the xunit tests under Mono and Xvfb (after `dotnet build MVA.slnx`).
+# Runs the xunit tests under Mono and Xvfb (after `dotnet build MVA.slnx`), with a HOME of their own so
+# the settings and device list they write don't touch the user's.
+runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 cd "$(dirname "$0")/MVA.Tests/bin/Debug/net48" || exit 1
-export MONO_IOMAP=all
-exec xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" MVA.Tests.dll -parallel none -noshadow
+export HOME=$(mktemp -d) MONO_IOMAP=all
+exec xvfb-run -a mono "$runner" MVA.Tests.dll -parallel none -noshadow "$@"
