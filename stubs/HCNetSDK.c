@@ -117,3 +117,12 @@ int NET_DVR_PlayBackByTime(int lUserID, int chan, void *start, void *stop, void 
 BOOL NET_DVR_PlayBackCaptureFile(int handle, const char *file) { return fail(); }
 BOOL NET_DVR_StopPlayBack(int handle) { return fail(); }
 BOOL NET_DVR_GetPlayBackOsdTime(int handle, void *osdTime) { return fail(); }
+
+/* firmware upgrade and disk format (UpgradeForm, FormatHardDiskForm) */
+int NET_DVR_Upgrade(int lUserID, const char *file) { return fail_handle(); }
+int NET_DVR_GetUpgradeState(int handle) { return fail_handle(); }
+int NET_DVR_GetUpgradeProgress(int handle) { return fail_handle(); }
+BOOL NET_DVR_CloseUpgradeHandle(int handle) { return fail(); }
+int NET_DVR_FormatDisk(int lUserID, int disk) { return fail_handle(); }
+BOOL NET_DVR_GetFormatProgress(int handle, int *disk, int *pos, int *state) { return fail(); }
+BOOL NET_DVR_CloseFormatHandle(int handle) { return fail(); }

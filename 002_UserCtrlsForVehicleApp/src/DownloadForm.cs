@@ -108,13 +108,17 @@ namespace UserCtrlsForVehicleApp
             while (_queue.Count > 0)
             {
                 FILE_INFO file = _queue.Dequeue();
+                // Each file is asked for its own part of the range, so the parts of one channel get
+                // names of their own.
+                DateTime startTime = dtpStart.Value > file.stStartingTime ? dtpStart.Value : file.stStartingTime;
+                DateTime endTime = dtpStop.Value < file.stEndingTime ? dtpStop.Value : file.stEndingTime;
                 if (_loadFileType == LoadFileType.DiskFileType)
                 {
-                    _download = new IDiskFileDownload(file, dtpStart.Value, dtpStop.Value, txtPath.Text);
+                    _download = new IDiskFileDownload(file, startTime, endTime, txtPath.Text);
                 }
                 else
                 {
-                    _download = new INetworkFileDownload(file, dtpStart.Value, dtpStop.Value, txtPath.Text);
+                    _download = new INetworkFileDownload(file, startTime, endTime, txtPath.Text);
                 }
                 if (_download.DownLoadFile())
                 {

@@ -58,7 +58,7 @@ namespace MVA.Tests
             return dir;
         }
 
-        static void WithView(Action<EnforcementPlayBack> test)
+        static void WithView(string dir, Action<EnforcementPlayBack> test)
         {
             Form host = new Form();
             EnforcementPlayBack view = new EnforcementPlayBack();
@@ -75,6 +75,7 @@ namespace MVA.Tests
                 view.StopPlay();
                 host.Close();
                 host.Dispose();
+                Directory.Delete(dir, true);
             }
         }
 
@@ -82,7 +83,7 @@ namespace MVA.Tests
         public void AFoldersEvidenceFilesAreListedWithTheirTypes()
         {
             string dir = EvidenceFolder();
-            WithView(view =>
+            WithView(dir, view =>
             {
                 Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir);
 
@@ -93,6 +94,14 @@ namespace MVA.Tests
                 Assert.Equal(1, retrograde.EnforceMode);
                 Assert.Equal(2, retrograde.nEnfoceType);
                 Assert.Equal(1301, retrograde.nSubFileType);
+
+                // Each channel's row of the time bar in its type's colour (832 types have their own).
+                object bar = Member(Member(view, "comPlayTimeBar"), "playTimeBar");
+                List<List<UserCtrlsForVehicleApp.PlayBackViewCtrls.Section>> rows =
+                    (List<List<UserCtrlsForVehicleApp.PlayBackViewCtrls.Section>>)Member(bar, "_Chans");
+                Assert.Equal(System.Drawing.Color.Yellow, rows[0][0].color);
+                Assert.Equal(System.Drawing.Color.Chocolate, rows[1][0].color);
+                Assert.True((bool)bar.GetType().GetProperty("EnforceMode").GetValue(bar));
             });
         }
 
@@ -100,7 +109,7 @@ namespace MVA.Tests
         public void TheCutButtonWritesAnEvidenceClipWithItsTypeIntoTheEnforcementFolder()
         {
             string dir = EvidenceFolder();
-            WithView(view =>
+            WithView(dir, view =>
             {
                 Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir);
                 ListView list = (ListView)Member(view, "listViewFile");
@@ -154,7 +163,7 @@ namespace MVA.Tests
                     box.Close();
                 }
             };
-            WithView(view =>
+            WithView(dir, view =>
             {
                 closer.Start();
                 Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir);

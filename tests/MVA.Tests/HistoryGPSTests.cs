@@ -70,9 +70,11 @@ namespace MVA.Tests
             o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(o, args);
         }
 
-        static void WithView(DateTime start, DateTime stop, Action<UserCtrlsForVehicleApp.HistoryGPSView.HistoryGPSView, ListView, List<string>> test)
+        // Runs the test on a shown view and hands back the text of the message it showed, if any.
+        static string WithView(DateTime start, DateTime stop, Action<UserCtrlsForVehicleApp.HistoryGPSView.HistoryGPSView, ListView, List<string>> test)
         {
             string image = MakeImage();
+            string text;
             using (Form form = new Form())
             {
                 var view = new UserCtrlsForVehicleApp.HistoryGPSView.HistoryGPSView();
@@ -85,19 +87,20 @@ namespace MVA.Tests
                 LocalParamMgt.GetInstance().SpeedUint = 0;
                 try
                 {
-                    test(view, F<ListView>(view, "listViewGPS"), new List<string> { image });
+                    text = MsgBoxWatch.Run(() => test(view, F<ListView>(view, "listViewGPS"), new List<string> { image }));
                 }
                 finally
                 {
                     File.Delete(image);
                 }
             }
+            return text;
         }
 
         [Fact]
         public void DiskSearchListsThePositionsInRangeConverted()
         {
-            WithView(T, T.AddMinutes(10), (view, list, disk) =>
+            string text = WithView(T, T.AddMinutes(10), (view, list, disk) =>
             {
                 view.SearchDiskGPS(disk);
 
@@ -107,12 +110,13 @@ namespace MVA.Tests
                 Assert.Equal(new[] { "2024-05-01 10:02:00", "W 12.505833", "S 31.251667", "30.5 km/h", "180.00" },
                     list.Items[1].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
             });
+            Assert.Null(text);
         }
 
         [Fact]
         public void PlayThenStopClearsTheTraceAndRestartsFromTheFirstPoint()
         {
-            WithView(T, T.AddMinutes(10), (view, list, disk) =>
+            string text = WithView(T, T.AddMinutes(10), (view, list, disk) =>
             {
                 view.SearchDiskGPS(disk);
                 Timer timer = F<Timer>(view, "timerPlay");
@@ -132,18 +136,19 @@ namespace MVA.Tests
                 Assert.True(list.Items[0].Selected);
                 view.StopPlay(view, EventArgs.Empty);
             });
+            Assert.Null(text);
         }
 
         [Fact]
         public void AnEmptyRangeGivesItsMessage()
         {
-            WithView(T.AddHours(3), T.AddHours(4), (view, list, disk) =>
+            string text = WithView(T.AddHours(3), T.AddHours(4), (view, list, disk) =>
             {
-                string text = MsgBoxWatch.Run(() => view.SearchDiskGPS(disk));
+                view.SearchDiskGPS(disk);
 
-                Assert.Equal(StringSrc.GetInstance().FindSourceString("NoGPSData"), text);
                 Assert.Equal(0, list.Items.Count);
             });
+            Assert.Equal(StringSrc.GetInstance().FindSourceString("NoGPSData"), text);
         }
     }
 }

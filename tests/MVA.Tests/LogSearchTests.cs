@@ -57,8 +57,10 @@ namespace MVA.Tests
             o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { o, EventArgs.Empty });
         }
 
-        static void WithView(DateTime start, DateTime stop, Action<LogSearchView, ListView, string> test)
+        // Runs the test on a shown view and hands back the text of the message it showed, if any.
+        static string WithView(DateTime start, DateTime stop, Action<LogSearchView, ListView, string> test)
         {
+            string text;
             string disk = Path.Combine(Path.GetTempPath(), "mva-log-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(disk);
             WriteLog(disk);
@@ -73,13 +75,14 @@ namespace MVA.Tests
                 F<DateTimePicker>(view, "dateTimePickStop").Value = stop;
                 try
                 {
-                    test(view, F<ListView>(view, "listViewLog"), disk);
+                    text = MsgBoxWatch.Run(() => test(view, F<ListView>(view, "listViewLog"), disk));
                 }
                 finally
                 {
                     Directory.Delete(disk, true);
                 }
             }
+            return text;
         }
 
         // The DiskFileSDK stand-in reads log.txt in the disk's folder: time,major,minor,panelUser,
@@ -100,7 +103,7 @@ namespace MVA.Tests
         [Fact]
         public void DiskSearchListsEachRecordWithItsFields()
         {
-            WithView(Day.AddHours(8), Day.AddHours(12), (view, list, disk) =>
+            string text = WithView(Day.AddHours(8), Day.AddHours(12), (view, list, disk) =>
             {
                 view.SearchDiskLog("", new List<string> { disk });
 
@@ -110,22 +113,23 @@ namespace MVA.Tests
                 Assert.Equal(new[] { "2024-05-01 10:00:00", StringSrc.GetInstance().FindSourceString("MAJOR_OPERATION"),
                     "0x50", "op", "2", "1", "0", "0" }, Cells(list.Items[1]));
             });
+            Assert.Null(text);
         }
 
         [Fact]
         public void BackupWritesOneCsvRowPerRecordInTheDeviceLogFolder()
         {
-            WithView(Day.AddHours(8), Day.AddHours(12), (view, list, disk) =>
+            string csv = null;
+            string text = WithView(Day.AddHours(8), Day.AddHours(12), (view, list, disk) =>
             {
                 view.SearchDiskLog("", new List<string> { disk });
                 string old = LocalParamMgt.GetInstance().DeviceLogPath;
                 LocalParamMgt.GetInstance().DeviceLogPath = disk;
                 try
                 {
-                    string text = MsgBoxWatch.Run(() => Call(view, "btnBackup_Click"));
+                    Call(view, "btnBackup_Click");
 
-                    string csv = Directory.GetFiles(disk, "*.csv").Single();
-                    Assert.Contains(csv, text);
+                    csv = Directory.GetFiles(disk, "*.csv").Single();
                     string[] rows = File.ReadAllLines(csv);
                     Assert.Equal(3, rows.Length);
                     Assert.StartsWith("2024-05-01 09:30:05,", rows[1]);
@@ -136,18 +140,19 @@ namespace MVA.Tests
                     LocalParamMgt.GetInstance().DeviceLogPath = old;
                 }
             });
+            Assert.Equal(StringSrc.GetInstance().FindSourceString("BackupSuccess") + csv, text);
         }
 
         [Fact]
         public void AnEndBeforeTheStartGivesItsMessageAndSearchesNothing()
         {
-            WithView(Day.AddHours(12), Day.AddHours(8), (view, list, disk) =>
+            string text = WithView(Day.AddHours(12), Day.AddHours(8), (view, list, disk) =>
             {
-                string text = MsgBoxWatch.Run(() => Call(view, "btnSearch_Click"));
+                Call(view, "btnSearch_Click");
 
-                Assert.Equal(StringSrc.GetInstance().FindSourceString("TimeRangeError"), text);
                 Assert.Equal(0, list.Items.Count);
             });
+            Assert.Equal(StringSrc.GetInstance().FindSourceString("TimeRangeError"), text);
         }
     }
 }

@@ -1,0 +1,361 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows.Forms;
+using StringSource;
+using UserCtrlsForVehicleApp;
+using UserCtrlsForVehicleApp.Interface;
+using UserCtrlsForVehicleApp.Mgt;
+using UserCtrlsForVehicleApp.PlayBackViewCtrls;
+using Xunit;
+
+namespace MVA.Tests
+{
+    /// <summary>
+    /// The playback tab over a folder of two channels' recordings, and over a folder standing for a
+    /// recorder's disk, driven through its own handlers as its buttons drive it.
+    /// </summary>
+    public class PlaybackTests
+    {
+        static readonly DateTime Start = new DateTime(2024, 1, 5, 10, 30, 0);
+        const int Body = 3000;
+
+        static object Member(object o, string name, params object[] args)
+        {
+            const BindingFlags all = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            FieldInfo f = o.GetType().GetField(name, all);
+            return f != null ? f.GetValue(o) : o.GetType().GetMethod(name, all).Invoke(o, args);
+        }
+
+        static void Set(object o, string name, object value)
+        {
+            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, value);
+        }
+
+        static void Pump(int ms)
+        {
+            for (DateTime end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end; Thread.Sleep(20))
+            {
+                Application.DoEvents();
+            }
+        }
+
+        static void BE(List<byte> b, uint v)
+        {
+            for (int i = 3; i >= 0; i--) b.Add((byte)(v >> (8 * i)));
+        }
+
+        static void Box(List<byte> b, string type, IEnumerable<byte> content)
+        {
+            byte[] c = content.ToArray();
+            BE(b, (uint)(c.Length + 8));
+            b.AddRange(type.Select(ch => (byte)ch));
+            b.AddRange(c);
+        }
+
+        /// <summary>
+        /// An MP4 the stand-ins read: a movie header (start as creation time, length), a body of
+        /// Body bytes, and optionally the vehicle records the player hands on.
+        /// </summary>
+        static void WriteMp4(string path, DateTime created, uint seconds, byte[] vehicle = null)
+        {
+            List<byte> mvhd = new List<byte>();
+            BE(mvhd, 0);
+            uint t = (uint)(created - new DateTime(1904, 1, 1)).TotalSeconds;
+            BE(mvhd, t); BE(mvhd, t); BE(mvhd, 1000); BE(mvhd, seconds * 1000);
+            mvhd.AddRange(new byte[80]);
+            List<byte> moov = new List<byte>();
+            Box(moov, "mvhd", mvhd);
+            List<byte> file = new List<byte>();
+            Box(file, "ftyp", "isom\0\0\x02\0isom".Select(ch => (byte)ch));
+            Box(file, "moov", moov);
+            Box(file, "mdat", Enumerable.Range(0, Body).Select(i => (byte)(i * 7)));
+            if (vehicle != null)
+            {
+                List<byte> recs = new List<byte>();
+                for (uint ms = 0; ms < seconds * 1000; ms += 500)
+                {
+                    BE(recs, ms); BE(recs, (uint)vehicle.Length); recs.AddRange(vehicle);
+                }
+                Box(file, "vehi", recs);
+            }
+            File.WriteAllBytes(path, file.ToArray());
+        }
+
+        static string Folder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "pb-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        /// <summary>
+        /// Two channels: channel 1 in two files of 30 s, channel 2 in one, plus a file whose name
+        /// is not a recording's.
+        /// </summary>
+        static string RecordFolder(byte[] vehicle = null)
+        {
+            string dir = Folder();
+            WriteMp4(Path.Combine(dir, "ch01_20240105103000.mp4"), Start, 30, vehicle);
+            WriteMp4(Path.Combine(dir, "ch01_20240105103030.mp4"), Start.AddSeconds(30), 30, vehicle);
+            WriteMp4(Path.Combine(dir, "ch02_20240105103000.mp4"), Start, 30);
+            WriteMp4(Path.Combine(dir, "clip_20240105103000.mp4"), Start, 30);
+            return dir;
+        }
+
+        static void WithView(string dir, Action<PlayBackView> test)
+        {
+            Form host = new Form { Width = 1400, Height = 900 };
+            PlayBackView view = new PlayBackView { Dock = DockStyle.Fill };
+            host.Controls.Add(view);
+            try
+            {
+                host.Show();
+                Application.DoEvents();
+                test(view);
+            }
+            finally
+            {
+                view.StopPlay();
+                host.Close();
+                host.Dispose();
+                Directory.Delete(dir, true);
+            }
+        }
+
+        static IPlayBack LoadAndPlay(PlayBackView view, string dir)
+        {
+            Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir);
+            ListView list = (ListView)Member(view, "listViewFile");
+            list.Items[0].Selected = true;
+            Member(view, "listViewFile_DoubleClick", list, EventArgs.Empty);
+            IPlayBack playBack = (IPlayBack)Member(view, "_PlayBack");
+            for (int i = 0; i < 100 && playBack.GetCurChanPlayFile(0) == null; i++)
+            {
+                Pump(50);
+            }
+            return playBack;
+        }
+
+        static string[] Row(ListViewItem item)
+        {
+            return item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
+        }
+
+        [Fact]
+        public void LoadingAFolderListsItsRecordingsAndPlacesThemOnTheTimeBar()
+        {
+            string dir = RecordFolder();
+            WithView(dir, view =>
+            {
+                Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir);
+
+                ListView list = (ListView)Member(view, "listViewFile");
+                Assert.Equal(new[] { "1", "2024-01-05 10:30:00", "2024-01-05 10:30:30" }, Row(list.Items[0]));
+                Assert.Equal(new[] { "1", "2024-01-05 10:30:30", "2024-01-05 10:31:00" }, Row(list.Items[1]));
+                Assert.Equal(new[] { "2", "2024-01-05 10:30:00", "2024-01-05 10:30:30" }, Row(list.Items[2]));
+                Assert.Equal(3, list.Items.Count);
+
+                List<List<Section>> rows = (List<List<Section>>)Member(Member(Member(view, "comPlayTimeBar"), "playTimeBar"), "_Chans");
+                Assert.Equal(new[] { TimeFormat.ConvertTime(Start), TimeFormat.ConvertTime(Start.AddSeconds(30)) }, rows[0].Select(s => s.lStartTime));
+                Assert.Equal(TimeFormat.ConvertTime(Start.AddSeconds(30)), rows[1].Single().lEndTime);
+                Assert.Equal(PreviewMode.ViewMode4, ((SplitWndsCtrl)Member(view, "splitWndsCtrl")).ViewSplitMode);
+            });
+        }
+
+        [Fact]
+        public void PlayPauseAndASpeedChangeMoveThePlayStateOfBothChannels()
+        {
+            string dir = RecordFolder();
+            WithView(dir, view =>
+            {
+                IPlayBack playBack = LoadAndPlay(view, dir);
+                PlayControlCtrl controls = (PlayControlCtrl)Member(view, "playControlCtrl");
+                SplitWndsCtrl split = (SplitWndsCtrl)Member(view, "splitWndsCtrl");
+
+                Assert.Equal(PlayState.play, playBack.GetPlayState());
+                Assert.True(playBack.IsPlayChan(0) && playBack.IsPlayChan(1));
+
+                Member(controls, "PicBoxPlayPause_Click", null, EventArgs.Empty);
+                Assert.Equal(PlayState.pause, playBack.GetPlayState());
+                Assert.Equal(StringSrc.GetInstance().FindSourceString("Pause"), split.PlayWindows[1].PlayWndPlayInfo);
+
+                Member(controls, "PicBoxPlayPause_Click", null, EventArgs.Empty);
+                Member(controls, "PlayFast_Click", null, EventArgs.Empty);
+                Assert.Equal(PlayState.fast, playBack.GetPlayState());
+                Assert.Equal("Speed×2", split.PlayWindows[0].PlayWndPlayInfo);
+            });
+        }
+
+        [Fact]
+        public void ACutWritesTheFileHeadAndTheBytesOfTheRange()
+        {
+            string dir = RecordFolder();
+            WithView(dir, view =>
+            {
+                IPlayBack playBack = LoadAndPlay(view, dir);
+                string old = LocalParamMgt.GetInstance().PlayBackCutPath;
+                LocalParamMgt.GetInstance().PlayBackCutPath = dir;
+                try
+                {
+                    frmCutVideo form = new frmCutVideo(playBack);
+                    ((DateTimePicker)form.Controls["dtpStart"]).Value = Start.AddSeconds(5);
+                    ((DateTimePicker)form.Controls["dtpStop"]).Value = Start.AddSeconds(10);
+                    form.Show();
+                    string text = MsgBoxWatch.Run(() =>
+                    {
+                        ((Button)form.Controls["btnOK"]).PerformClick();
+                        for (int i = 0; i < 100 && !form.IsDisposed; i++) Pump(50);
+                    });
+
+                    Assert.Equal(StringSrc.GetInstance().FindSourceString("CutOver"), text);
+                    // STUB-FORMAT: the player takes a 40-byte file head and spreads the rest evenly
+                    // over the recording's length, with a key frame every second.
+                    byte[] source = File.ReadAllBytes(Path.Combine(dir, "ch01_20240105103000.mp4"));
+                    int from = 40 + (source.Length - 40) * 5 / 30, to = 40 + (source.Length - 40) * 10 / 30;
+                    byte[] cut = File.ReadAllBytes(Path.Combine(dir, "ch01_20240105103005.mp4"));
+                    Assert.Equal(source.Take(40).Concat(source.Skip(from).Take(to - from)), cut);
+                }
+                finally
+                {
+                    LocalParamMgt.GetInstance().PlayBackCutPath = old;
+                }
+            });
+        }
+
+        [Fact]
+        public void ACutWhoseEndIsBeforeItsStartGivesItsMessageAndWritesNothing()
+        {
+            string dir = RecordFolder();
+            WithView(dir, view =>
+            {
+                IPlayBack playBack = LoadAndPlay(view, dir);
+                string old = LocalParamMgt.GetInstance().PlayBackCutPath;
+                LocalParamMgt.GetInstance().PlayBackCutPath = dir;
+                try
+                {
+                    frmCutVideo form = new frmCutVideo(playBack);
+                    ((DateTimePicker)form.Controls["dtpStart"]).Value = Start.AddSeconds(10);
+                    ((DateTimePicker)form.Controls["dtpStop"]).Value = Start.AddSeconds(5);
+                    form.Show();
+                    string text = MsgBoxWatch.Run(() => ((Button)form.Controls["btnOK"]).PerformClick());
+                    form.Close();
+
+                    Assert.Equal(StringSrc.GetInstance().FindSourceString("CutFail"), text);
+                    Assert.Equal(4, Directory.GetFiles(dir).Length);
+                }
+                finally
+                {
+                    LocalParamMgt.GetInstance().PlayBackCutPath = old;
+                }
+            });
+        }
+
+        [Fact]
+        public void AFolderWithoutRecordingsGivesTheNoFileMessage()
+        {
+            string dir = Folder();
+            WriteMp4(Path.Combine(dir, "clip_20240105103000.mp4"), Start, 30);
+            WithView(dir, view =>
+            {
+                string text = MsgBoxWatch.Run(() => Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir));
+
+                Assert.Equal(StringSrc.GetInstance().FindSourceString("No Disk File Found"), text);
+                Assert.Equal(0, ((ListView)Member(view, "listViewFile")).Items.Count);
+            });
+        }
+
+        [Fact]
+        public void TheVehicleDataInTheStreamReachesTheMeters()
+        {
+            // A zeroed record read back gives every fixed-size array, so it can be written again.
+            int size = Marshal.SizeOf(typeof(VEH_META_INFO));
+            IntPtr p = Marshal.AllocHGlobal(size);
+            Marshal.Copy(new byte[size], 0, p, size);
+            VEH_META_INFO info = (VEH_META_INFO)Marshal.PtrToStructure(p, typeof(VEH_META_INFO));
+            info.stRunInfo.byteSVS = 7;
+            info.stRunInfo.iSpeed = 3000000;
+            info.stRunInfo.iGForceSensorValidity = 256;
+            info.stRunInfo.sAccX[4] = 128;
+            Marshal.StructureToPtr(info, p, false);
+            byte[] data = new byte[size];
+            Marshal.Copy(p, data, 0, size);
+            Marshal.FreeHGlobal(p);
+            string dir = RecordFolder(data);
+            WithView(dir, view =>
+            {
+                LoadAndPlay(view, dir);
+                Meter meter = (Meter)Member(view, "meter");
+                for (int i = 0; i < 60 && meter.SatelliteCount != 7; i++) Pump(50);
+
+                Assert.Equal(7, meter.SatelliteCount);
+                Assert.Equal(0.5, meter.LeftRightGForceValue);
+            });
+        }
+
+        /// <summary>
+        /// The disk button's chain after the disk is found: the background search lists the disk's
+        /// recordings and alarm log, the disk source takes the files, and the download form copies
+        /// the chosen range of each into a folder.
+        /// </summary>
+        [Fact]
+        public void ADiskIsListedWithItsAlarmLogAndItsFilesDownloadThroughTheDiskSource()
+        {
+            string disk = RecordFolder();
+            // STUB-FORMAT: the disk stand-in's log.txt, one DVRLOG per line.
+            File.WriteAllText(Path.Combine(disk, "log.txt"), "20240105103010,1,3,admin,,,0,1,0,3,0\n");
+            string target = Folder();
+            WithView(disk, view =>
+            {
+                Set(view, "_loadfileType", LoadFileType.DiskFileType);
+                Set(view, "_LoadFilePath", "");
+                Set(view, "_strHHD", new List<string> { disk });
+                Set(view, "_startTime", Start.AddMinutes(-5));
+                Set(view, "_stopTime", Start.AddMinutes(5));
+                Set(view, "_recordType", 0);
+                IPlayBackDiskFile diskSource = new IPlayBackDiskFile();
+                diskSource.SplitCtrl = (SplitWndsCtrl)Member(view, "splitWndsCtrl");
+                diskSource.TimeBar = (ComPlayTimeBar)Member(view, "comPlayTimeBar");
+                diskSource.PlayCtr = (PlayControlCtrl)Member(view, "playControlCtrl");
+                Set(view, "_PlayBack", diskSource);
+                Set(view, "_loadForm", new LoadingForm(""));
+                Member(view, "backgroundWorkerLoadDiskFile_DoWork", null, null);
+                Member(view, "backgroundWorkerLoadDiskFile_RunWorkerCompleted", null, null);
+
+                Assert.Equal(new[] { "1", "1", "2" }, ((ListView)Member(view, "listViewFile")).Items.Cast<ListViewItem>().Select(i => i.Text));
+                ListView alarms = (ListView)Member(view, "listViewAlarm");
+                Assert.Equal("2024-01-05 10:30:10", alarms.Items.Cast<ListViewItem>().Single().Text);
+
+                FILE_INFO[] files = (FILE_INFO[])Member(view, "_FileArray");
+                DownloadForm form = new DownloadForm("MobileDVR", new List<FILE_INFO>(files), LoadFileType.DiskFileType);
+                ((DateTimePicker)form.Controls["dtpStart"]).Value = Start.AddSeconds(-10);
+                ((DateTimePicker)form.Controls["dtpStop"]).Value = Start.AddSeconds(40);
+                form.Controls["txtPath"].Text = target;
+                form.Show();
+                string text = MsgBoxWatch.Run(() =>
+                {
+                    ((Button)form.Controls["btnDownload"]).PerformClick();
+                    for (int i = 0; i < 100 && form.Controls["btnDownload"].Enabled == false; i++) Pump(50);
+                });
+                form.Close();
+
+                Assert.Equal(StringSrc.GetInstance().FindSourceString("DownloadOver"), text);
+                // Each file is cut to its part of the range: the first channel-1 file lies wholly
+                // inside and is copied whole; of the second the first ten seconds are copied.
+                Assert.Equal(new[] { "ch01_20240105103000_20240105103030.mp4", "ch01_20240105103030_20240105103040.mp4", "ch02_20240105103000_20240105103030.mp4" },
+                    Directory.GetFiles(target).Select(Path.GetFileName).OrderBy(n => n));
+                Assert.Equal(File.ReadAllBytes(Path.Combine(disk, "ch01_20240105103000.mp4")), File.ReadAllBytes(Path.Combine(target, "ch01_20240105103000_20240105103030.mp4")));
+                // STUB-FORMAT: the disk stand-in writes the 40-byte file head, then the part's share
+                // of the bytes after it.
+                byte[] source = File.ReadAllBytes(Path.Combine(disk, "ch01_20240105103030.mp4"));
+                Assert.Equal(source.Take(40).Concat(source.Skip(40).Take((source.Length - 40) / 3)),
+                    File.ReadAllBytes(Path.Combine(target, "ch01_20240105103030_20240105103040.mp4")));
+            });
+            Directory.Delete(target, true);
+        }
+    }
+}
