@@ -625,3 +625,54 @@ int DVR_FILE_Stop(int h)
     pthread_mutex_unlock(&lock);
     return 1;
 }
+
+/*
+ * Pictures on the disk: chNN_yyyyMMddHHmmss.jpg (or _TTTT.jpg for an evidence picture). Copies the
+ * pictures of the channel (0xff / -1: all) whose time lies in [start, stop] into destDir under the
+ * same names; the picture type is not kept apart on the disk, so any type asked for matches.
+ */
+int DVR_FILE_CopyPicFileByTime(const char *disk, TIME_PARA *start, TIME_PARA *stop, int chan, int type, const char *destDir)
+{
+    char dir[4096], dest[4096], src[8192], out[8192], buf[65536];
+    long long from = para_time(start), to = para_time(stop), t;
+    struct dirent *de;
+    DIR *d;
+    int copied = 0;
+    (void)type;
+    if (!disk_dir(disk, dir, sizeof dir)) {
+        last_error = E_DISK;
+        return 0;
+    }
+    snprintf(dest, sizeof dest, "%s", destDir);
+    slashes(dest);
+    if (!(d = opendir(dir))) {
+        last_error = E_DISK;
+        return 0;
+    }
+    while ((de = readdir(d))) {
+        const char *name = de->d_name;
+        size_t n = strlen(name), len;
+        FILE *in, *o;
+        if ((n != 23 && n != 28) || strncmp(name, "ch", 2) || !isdigit((unsigned char)name[2])
+            || !isdigit((unsigned char)name[3]) || name[4] != '_' || strcmp(name + n - 4, ".jpg"))
+            continue;
+        if (chan != 0xff && chan != -1 && (name[2] - '0') * 10 + (name[3] - '0') != chan) continue;
+        if ((t = text_time(name + 5)) == -1 || t < from || t > to) continue;
+        snprintf(src, sizeof src, "%s/%s", dir, name);
+        snprintf(out, sizeof out, "%s/%s", dest, name);
+        if (!(in = fopen(src, "rb"))) continue;
+        if (!(o = fopen(out, "wb"))) {
+            fclose(in);
+            closedir(d);
+            last_error = E_WRITE;
+            return 0;
+        }
+        while ((len = fread(buf, 1, sizeof buf, in)) > 0) fwrite(buf, 1, len, o);
+        fclose(in);
+        fclose(o);
+        copied++;
+    }
+    closedir(d);
+    last_error = copied ? E_NONE : E_NOTFOUND;
+    return copied > 0;
+}

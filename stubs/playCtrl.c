@@ -83,7 +83,7 @@ static PORT ports[MAX_PORTS];
 static int sound_port = -1;
 static unsigned last_err;
 static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
-static pthread_once_t ticker_once = PTHREAD_ONCE_INIT;
+static int ticking; /* the ticker thread runs only while a port plays, so it never holds the process open */
 
 static PORT *get(int n)
 {
@@ -272,6 +272,13 @@ static void *ticker(void *arg)
         usleep(FRAME_MS * 1000);
         now = now_ms();
         pthread_mutex_lock(&lock);
+        for (n = 0; n < MAX_PORTS; n++)
+            if (ports[n].used && ports[n].playing) break;
+        if (n == MAX_PORTS) {
+            ticking = 0;
+            pthread_mutex_unlock(&lock);
+            return NULL;
+        }
         for (n = 0; n < MAX_PORTS; n++) {
             PORT *p = &ports[n];
             if (!p->used || !p->playing) continue;
@@ -670,8 +677,11 @@ int PlayM4_Play(int n, void *wnd)
     PORT *p;
     int ok = 0;
     (void)wnd;
-    pthread_once(&ticker_once, start_ticker);
     pthread_mutex_lock(&lock);
+    if (!ticking) {
+        ticking = 1;
+        start_ticker();
+    }
     if ((p = get(n))) {
         if (!p->open) {
             fail(p, E_ORDER);

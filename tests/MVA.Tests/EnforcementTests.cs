@@ -13,7 +13,8 @@ using Xunit;
 namespace MVA.Tests
 {
     /// <summary>
-    /// The enforcement playback view fed a folder of evidence recordings, as its folder picker feeds it.
+    /// The enforcement playback view fed a folder of evidence recordings as its folder picker feeds it,
+    /// and a folder standing for a recorder's disk.
     /// </summary>
     public class EnforcementTests
     {
@@ -24,6 +25,11 @@ namespace MVA.Tests
             const BindingFlags all = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
             FieldInfo f = o.GetType().GetField(name, all);
             return f != null ? f.GetValue(o) : o.GetType().GetMethod(name, all).Invoke(o, args);
+        }
+
+        static void Set(object o, string name, object value)
+        {
+            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, value);
         }
 
         static void BE(List<byte> b, uint v, int n = 4)
@@ -89,7 +95,7 @@ namespace MVA.Tests
 
                 ListView list = (ListView)Member(view, "listViewFile");
                 Assert.Equal(new[] { "1|3", "2|2 (1301)" },
-                    list.Items.Cast<ListViewItem>().Select(i => i.Text + "|" + i.SubItems[3].Text));
+                    list.Items.Cast<ListViewItem>().Select(i => i.Text + "|" + i.SubItems[1].Text));
                 FILE_INFO retrograde = RecordControlMgt.GetInstance().GetAllRecordFilesInfo()[1];
                 Assert.Equal(1, retrograde.EnforceMode);
                 Assert.Equal(2, retrograde.nEnfoceType);
@@ -144,6 +150,36 @@ namespace MVA.Tests
                 string cutFile = Path.Combine(LocalParamMgt.GetInstance().EnforcePath, "ch01_20240105103000_0003.mp4");
                 Assert.True(File.Exists(cutFile), cutFile);
                 File.Delete(cutFile);
+            });
+        }
+
+        [Fact]
+        public void ARecordersDiskIsListedThroughTheDiskReaderAndItsPicturesAreCopied()
+        {
+            string dir = EvidenceFolder();
+            using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(4, 4))
+            {
+                shot.Save(Path.Combine(dir, "ch02_20240105103010_1301.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+            }
+            WithView(dir, view =>
+            {
+                // Disk detection is Windows-only: the folder stands for the recorder's disk by name.
+                Set(view, "_LoadFilePath", "");
+                Set(view, "_strHHD", new List<string> { dir });
+                Set(view, "_startTime", Start.AddHours(-1));
+                Set(view, "_stopTime", Start.AddHours(1));
+                Member(view, "SetPlayBack", new IPlayBackDiskFile());
+                Set(view, "_loadForm", new LoadingForm(""));
+                Member(view, "backgroundWorkerLoadDiskFile_DoWork", null, null);
+                Member(view, "backgroundWorkerLoadDiskFile_RunWorkerCompleted", null, null);
+
+                ListView list = (ListView)Member(view, "listViewFile");
+                Assert.Equal(new[] { "1|3", "2|2 (1301)" },
+                    list.Items.Cast<ListViewItem>().Select(i => i.Text + "|" + i.SubItems[1].Text));
+                string picture = Path.Combine(LocalParamMgt.GetInstance().EnfocePicturePath, "ch02_20240105103010_1301.jpg");
+                Assert.True(File.Exists(picture), picture);
+                Assert.NotNull(((PictureBox)Member(Member(view, "pictureView"), "pictureBoxImage")).Image);
+                File.Delete(picture);
             });
         }
 

@@ -129,7 +129,7 @@ namespace MVA.Tests
 
         static IPlayBack LoadAndPlay(PlayBackView view, string dir)
         {
-            Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir);
+            MsgBoxWatch.Run(() => Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir));
             ListView list = (ListView)Member(view, "listViewFile");
             list.Items[0].Selected = true;
             Member(view, "listViewFile_DoubleClick", list, EventArgs.Empty);
@@ -152,7 +152,7 @@ namespace MVA.Tests
             string dir = RecordFolder();
             WithView(dir, view =>
             {
-                Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir);
+                Assert.Null(MsgBoxWatch.Run(() => Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir)));
 
                 ListView list = (ListView)Member(view, "listViewFile");
                 Assert.Equal(new[] { "1", "2024-01-05 10:30:00", "2024-01-05 10:30:30" }, Row(list.Items[0]));
@@ -324,7 +324,7 @@ namespace MVA.Tests
                 Set(view, "_PlayBack", diskSource);
                 Set(view, "_loadForm", new LoadingForm(""));
                 Member(view, "backgroundWorkerLoadDiskFile_DoWork", null, null);
-                Member(view, "backgroundWorkerLoadDiskFile_RunWorkerCompleted", null, null);
+                Assert.Null(MsgBoxWatch.Run(() => Member(view, "backgroundWorkerLoadDiskFile_RunWorkerCompleted", null, null)));
 
                 Assert.Equal(new[] { "1", "1", "2" }, ((ListView)Member(view, "listViewFile")).Items.Cast<ListViewItem>().Select(i => i.Text));
                 ListView alarms = (ListView)Member(view, "listViewAlarm");

@@ -63,9 +63,9 @@ namespace UserCtrlsForVehicleApp.Enforcement
         private LoadingFilesCtrl loadingFilesCtrl;
         private ListView listViewFile;
         private ColumnHeader columnChan;
+        private ColumnHeader columnType;
         private ColumnHeader columnStartTime;
         private ColumnHeader columnEndTime;
-        private ColumnHeader columnType;
         private PictureView pictureView;
         private ComPlayTimeBar comPlayTimeBar;
         private BackgroundWorker backgroundWorkerLoadDiskFile;
@@ -113,9 +113,9 @@ namespace UserCtrlsForVehicleApp.Enforcement
             loadingFilesCtrl = new LoadingFilesCtrl(true);
             listViewFile = new ListView();
             columnChan = new ColumnHeader();
+            columnType = new ColumnHeader();
             columnStartTime = new ColumnHeader();
             columnEndTime = new ColumnHeader();
-            columnType = new ColumnHeader();
             pictureView = new PictureView();
             comPlayTimeBar = new ComPlayTimeBar();
             backgroundWorkerLoadDiskFile = new BackgroundWorker();
@@ -188,7 +188,7 @@ namespace UserCtrlsForVehicleApp.Enforcement
             listViewFile.BackgroundImage = UserCtrlsForVehicleApp.Properties.Resources.background_gray1;
             listViewFile.BackgroundImageTiled = true;
             listViewFile.BorderStyle = BorderStyle.None;
-            listViewFile.Columns.AddRange(new ColumnHeader[] { columnChan, columnStartTime, columnEndTime, columnType });
+            listViewFile.Columns.AddRange(new ColumnHeader[] { columnChan, columnType, columnStartTime, columnEndTime });
             listViewFile.Dock = DockStyle.Fill;
             listViewFile.Font = new Font("Arial", 9F);
             listViewFile.FullRowSelect = true;
@@ -199,9 +199,9 @@ namespace UserCtrlsForVehicleApp.Enforcement
             listViewFile.View = View.Details;
             listViewFile.DoubleClick += new EventHandler(listViewFile_DoubleClick);
             columnChan.Width = 40;
-            columnStartTime.Width = 120;
-            columnEndTime.Width = 120;
-            columnType.Width = 70;
+            columnType.Width = 60;
+            columnStartTime.Width = 130;
+            columnEndTime.Width = 130;
 
             pictureView.Dock = DockStyle.Fill;
             pictureView.Margin = new Padding(0);
@@ -238,9 +238,9 @@ namespace UserCtrlsForVehicleApp.Enforcement
         private void InitView()
         {
             columnChan.Text = StringSrc.GetInstance().FindSourceString("Chan");
+            columnType.Text = StringSrc.GetInstance().FindSourceString("EnforceType");
             columnStartTime.Text = StringSrc.GetInstance().FindSourceString("StartTime");
             columnEndTime.Text = StringSrc.GetInstance().FindSourceString("StopTime");
-            columnType.Text = StringSrc.GetInstance().FindSourceString("EnforceType");
         }
 
         #region 窗体控制
@@ -341,8 +341,6 @@ namespace UserCtrlsForVehicleApp.Enforcement
             foreach (FILE_INFO fileInfo in _FileArray)
             {
                 ListViewItem lvi = new ListViewItem(fileInfo.nChannel.ToString());
-                lvi.SubItems.Add(fileInfo.stStartingTime.ToString("yyyy-MM-dd HH:mm:ss"));
-                lvi.SubItems.Add(fileInfo.stEndingTime.ToString("yyyy-MM-dd HH:mm:ss"));
                 // 832 类型: the converted type, then the code it came from
                 if (fileInfo.EnforceMode == 1)
                 {
@@ -352,6 +350,8 @@ namespace UserCtrlsForVehicleApp.Enforcement
                 {
                     lvi.SubItems.Add(fileInfo.nEnfoceType.ToString());
                 }
+                lvi.SubItems.Add(fileInfo.stStartingTime.ToString("yyyy-MM-dd HH:mm:ss"));
+                lvi.SubItems.Add(fileInfo.stEndingTime.ToString("yyyy-MM-dd HH:mm:ss"));
                 listViewFile.Items.Add(lvi);
             }
 

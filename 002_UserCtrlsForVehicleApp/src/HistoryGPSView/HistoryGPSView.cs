@@ -111,8 +111,7 @@ namespace UserCtrlsForVehicleApp.HistoryGPSView
             timerPlay.Tick += new EventHandler(timerPlay_Tick);
 
             panelTop.Dock = DockStyle.Top;
-            panelTop.Height = 34;
-            panelTop.WrapContents = false;
+            panelTop.AutoSize = true;
             panelTop.Controls.AddRange(new Control[] { lbStart, comCalendarStart, dateTimePickStart, lbStop, comCalendarStop, dateTimePickStop,
                                                        comboSource, comboDevice, btnSearch, btnPlay, btnStop });
 

@@ -764,7 +764,7 @@ namespace UserCtrlsForVehicleApp.Interface
             for (int i = 0; i < _MaxChan; i++)
             {
                 int idx = GetFileIndexByTime(stPosTime, _Files[i]);
-                if (bStartCut[i] && idx != _CutFileIndexes[i])
+                if (bStartCut[i] && _CutFileIndexes[i] != -1 && idx != _CutFileIndexes[i])
                 {
                     bStartCut[i] = false;
                     if (stPosTime >= _Files[i][_CutFileIndexes[i]].stEndingTime)

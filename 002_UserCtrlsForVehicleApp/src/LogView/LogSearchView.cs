@@ -100,8 +100,7 @@ namespace UserCtrlsForVehicleApp.LogView
             btnBackup.Click += new EventHandler(btnBackup_Click);
 
             panelTop.Dock = DockStyle.Top;
-            panelTop.Height = 34;
-            panelTop.WrapContents = false;
+            panelTop.AutoSize = true;
             panelTop.Controls.AddRange(new Control[] { lbStart, comCalendarStart, dateTimePickStart, lbStop, comCalendarStop, dateTimePickStop,
                                                        lbType, comboLogType, comboSource, comboDevice, btnSearch, btnBackup });
 

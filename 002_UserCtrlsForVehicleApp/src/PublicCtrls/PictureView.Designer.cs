@@ -58,6 +58,10 @@ namespace UserCtrlsForVehicleApp.PublicCtrls
 
         private System.Windows.Forms.PictureBox pictureBoxImage;
 
-        public string ImageFile { set { pictureBoxImage.Image = null; pictureBoxImage.Image = System.Drawing.Image.FromFile(value); } }
+        /// <summary>
+        /// Read through a stream: the settings' paths use backslashes, which Mono's file calls map
+        /// (MONO_IOMAP) but Image.FromFile does not.
+        /// </summary>
+        public string ImageFile { set { pictureBoxImage.Image = null; pictureBoxImage.Image = System.Drawing.Image.FromStream(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(value))); } }
     }
 }

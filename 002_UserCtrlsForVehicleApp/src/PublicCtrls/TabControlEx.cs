@@ -49,7 +49,7 @@ namespace UserCtrlsForVehicleApp.PublicCtrls
             {
                 e.Graphics.DrawRectangle(pen, rc.X, rc.Y, rc.Width - 1, rc.Height - 1);
             }
-            TextRenderer.DrawText(e.Graphics, TabPages[e.Index].Text, Font, rc, Color.White,
+            TextRenderer.DrawText(e.Graphics, TabPages[e.Index].Text, Font, rc, (e.Index == SelectedIndex) ? Color.White : ForeColor,
                 TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
             base.OnDrawItem(e);
         }
