@@ -11,8 +11,8 @@ namespace UserCtrlsForVehicleApp
 {
     /// <summary>
     /// Cuts a time range of the recording playing in the selected window into a new file in the
-    /// cut folder. The range starts as the whole file; the playback source does the copy and
-    /// reports its progress, which is polled here.
+    /// cut folder (the enforcement one for evidence playback). The range starts as the whole file;
+    /// the playback source does the copy and reports its progress, which is polled here.
     /// </summary>
     public class frmCutVideo : Form
     {
@@ -45,7 +45,8 @@ namespace UserCtrlsForVehicleApp
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            string strPath = LocalParamMgt.GetInstance().PlayBackCutPath;
+            // Evidence playback cuts into the enforcement cut folder (EnforcePath), as its snapshots go.
+            string strPath = _playBack.EnforceMode ? LocalParamMgt.GetInstance().EnforcePath : LocalParamMgt.GetInstance().PlayBackCutPath;
             if (string.IsNullOrEmpty(strPath) || !Directory.Exists(strPath))
             {
                 ShowMessage("PathError");

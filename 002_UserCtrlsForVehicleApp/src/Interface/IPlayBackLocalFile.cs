@@ -434,10 +434,9 @@ namespace UserCtrlsForVehicleApp.Interface
         /// <returns></returns>
         public int BeginPlay(System.DateTime stStartTime)
         {
-            // The loading dialog runs modally on its own thread so this thread can keep opening
-            // files.
-            _showFrm = new Thread(ShowLoadFrom);
-            _showFrm.Start();
+            // The loading box shows on this thread, without blocking it, and closes itself: the
+            // toolkit under Mono cannot run a second UI thread safely (it corrupts GDI+ state).
+            new PublicCtrls.LoadingLocat().Show();
             this.Stop();
             for (int i = 0; i < this._MaxChan; i++)
             {
@@ -1294,8 +1293,7 @@ namespace UserCtrlsForVehicleApp.Interface
         /// <returns></returns>
         private int DragPosByTime(System.DateTime stPosTime)
         {
-            _showFrm = new Thread(ShowLoadFrom);
-            _showFrm.Start();
+            new PublicCtrls.LoadingLocat().Show();
             // Waits until every playing channel has its file reference index built, either from
             // the SDK callback or from a cached buffer. Seeking before that point would not find
             // the position.
