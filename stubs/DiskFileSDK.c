@@ -45,6 +45,8 @@
 #include <time.h>
 
 #define MAX_HANDLES 64
+#define PLAY_BASE 1000
+#define MAX_PLAYS 64
 #define HEAD_LEN 40
 #define EPOCH_1904 2082844800LL
 
@@ -75,6 +77,7 @@ typedef struct {
 
 typedef struct { int used; REC *recs; int n, next_plain, next_enf; } FIND;
 typedef struct { int used; DVRLOG *logs; int n, next; } LOGFIND;
+typedef struct { int used, paused, speed; long long start, len; double clock, at; } PLAY;
 typedef struct { char path[4096]; long long from, to; } PART;   /* bytes [from, to) of a file */
 typedef struct {
     int used, failed;
@@ -89,6 +92,7 @@ typedef struct {
 static FIND finds[MAX_HANDLES];
 static LOGFIND logfinds[MAX_HANDLES];
 static COPY copies[MAX_HANDLES];
+static PLAY plays[MAX_PLAYS];
 static int last_error;
 static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
 
@@ -610,6 +614,11 @@ int DVR_FILE_Stop(int h)
 {
     COPY *c;
     pthread_mutex_lock(&lock);
+    if (h >= PLAY_BASE && h < PLAY_BASE + MAX_PLAYS && plays[h - PLAY_BASE].used) {   /* a play */
+        plays[h - PLAY_BASE].used = 0;
+        pthread_mutex_unlock(&lock);
+        return 1;
+    }
     if (h < 0 || h >= MAX_HANDLES || !copies[h].used) {
         last_error = E_HANDLE;
         pthread_mutex_unlock(&lock);
@@ -675,4 +684,143 @@ int DVR_FILE_CopyPicFileByTime(const char *disk, TIME_PARA *start, TIME_PARA *st
     closedir(d);
     last_error = copied ? E_NONE : E_NOTFOUND;
     return copied > 0;
+}
+
+/*
+ * Playback of a recording on the disk (a renderer is not rebuilt: nothing is drawn). A play handle
+ * (1000 and up, apart from the copy handles) keeps a clock over the recording's length from its
+ * name and movie header: pause, fast and slow (doubling and halving), normal play, one frame (40 ms)
+ * at a time, the OSD time and a seek by time follow it. Sound and volume are taken as they come, a
+ * capture writes a blank 1x1 BMP, and no vehicle data is handed on.
+ */
+
+static double secs_now(void)
+{
+    struct timespec ts;
+    clock_gettime(CLOCK_MONOTONIC, &ts);
+    return ts.tv_sec + ts.tv_nsec / 1e9;
+}
+
+/* The play of a handle with its clock brought up to now; NULL (under no lock) for a bad handle. */
+static PLAY *play_of(int h)
+{
+    PLAY *p;
+    double n = secs_now();
+    pthread_mutex_lock(&lock);
+    if (h < PLAY_BASE || h >= PLAY_BASE + MAX_PLAYS || !plays[h - PLAY_BASE].used) {
+        last_error = E_HANDLE;
+        pthread_mutex_unlock(&lock);
+        return NULL;
+    }
+    p = &plays[h - PLAY_BASE];
+    if (!p->paused)
+        p->clock += (n - p->at) * (p->speed >= 0 ? (1 << p->speed) : 1.0 / (1 << -p->speed));
+    if (p->clock > p->len) p->clock = p->len;
+    p->at = n;
+    return p;
+}
+
+static int done(int ok) { pthread_mutex_unlock(&lock); return ok; }
+
+int DVR_FILE_Play(const char *file, void *wnd, const char *key)
+{
+    char path[4096];
+    const char *base;
+    REC r;
+    long long secs;
+    int i;
+    (void)wnd; (void)key;
+    snprintf(path, sizeof path, "%s", file);
+    slashes(path);
+    base = strrchr(path, '/');
+    base = base ? base + 1 : path;
+    memset(&r, 0, sizeof r);
+    if (!parse_name(base, &r) || (secs = mp4_seconds(path, &r.size)) < 0) {
+        last_error = E_READ;
+        return -1;
+    }
+    pthread_mutex_lock(&lock);
+    for (i = 0; i < MAX_PLAYS; i++) {
+        if (plays[i].used) continue;
+        memset(&plays[i], 0, sizeof plays[i]);
+        plays[i].used = 1;
+        plays[i].start = r.start;
+        plays[i].len = secs;
+        plays[i].at = secs_now();
+        pthread_mutex_unlock(&lock);
+        return PLAY_BASE + i;
+    }
+    last_error = E_MANY;
+    return done(-1);
+}
+
+int DVR_FILE_Pause(int h, int pause) { PLAY *p = play_of(h); if (!p) return 0; p->paused = pause; return done(1); }
+int DVR_FILE_Fast(int h) { PLAY *p = play_of(h); if (!p) return 0; if (p->speed < 4) p->speed++; return done(1); }
+int DVR_FILE_Slow(int h) { PLAY *p = play_of(h); if (!p) return 0; if (p->speed > -4) p->speed--; return done(1); }
+int DVR_FILE_NormalPlay(int h) { PLAY *p = play_of(h); if (!p) return 0; p->speed = 0; p->paused = 0; return done(1); }
+
+int DVR_FILE_OneByOne(int h)
+{
+    PLAY *p = play_of(h);
+    if (!p) return 0;
+    p->paused = 1;
+    if ((p->clock += 0.04) > p->len) p->clock = p->len;
+    return done(1);
+}
+
+int DVR_FILE_GetOsdTime(int h, TIME_PARA *t)
+{
+    PLAY *p = play_of(h);
+    time_t s;
+    struct tm tm;
+    if (!p) return 0;
+    s = (time_t)(p->start + (long long)p->clock);
+    gmtime_r(&s, &tm);
+    memset(t, 0, sizeof *t);
+    t->nYear = tm.tm_year + 1900;
+    t->nMonth = tm.tm_mon + 1;
+    t->nDay = tm.tm_mday;
+    t->nHour = tm.tm_hour;
+    t->nMinute = tm.tm_min;
+    t->nSecond = tm.tm_sec;
+    return done(1);
+}
+
+int DVR_FILE_SetPosByTime(int h, TIME_PARA *t)
+{
+    PLAY *p = play_of(h);
+    double at;
+    if (!p) return 0;
+    at = (double)(para_time(t) - p->start);
+    if (at < 0 || at > p->len) {
+        last_error = E_PARA;
+        return done(0);
+    }
+    p->clock = at;
+    return done(1);
+}
+
+int DVR_FILE_SetPrivateDataCallBack(int h, void *cb, int user) { (void)cb; (void)user; return play_of(h) ? done(1) : 0; }
+int DVR_FILE_PlaySound(int h) { return play_of(h) ? done(1) : 0; }
+int DVR_FILE_CloseSound(void) { return 1; }
+int DVR_FILE_SetVolume(int h, unsigned short volume) { (void)volume; return play_of(h) ? done(1) : 0; }
+
+int DVR_FILE_CapturePicture(int h, const char *file)
+{
+    static const unsigned char bmp[58] = { 'B', 'M', 58, 0, 0, 0, 0, 0, 0, 0, 54, 0, 0, 0, 40, 0, 0, 0,
+        1, 0, 0, 0, 1, 0, 0, 0, 1, 0, 24, 0, 0, 0, 0, 0, 4, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0,
+        0, 0, 0, 0, 0x80, 0x80, 0x80, 0 };
+    char path[4096];
+    FILE *f;
+    if (!play_of(h)) return 0;
+    pthread_mutex_unlock(&lock);
+    snprintf(path, sizeof path, "%s", file);
+    slashes(path);
+    if (!(f = fopen(path, "wb"))) {
+        last_error = E_WRITE;
+        return 0;
+    }
+    fwrite(bmp, 1, sizeof bmp, f);
+    fclose(f);
+    return 1;
 }

@@ -330,6 +330,14 @@ namespace MVA.Tests
                 ListView alarms = (ListView)Member(view, "listViewAlarm");
                 Assert.Equal("2024-01-05 10:30:10", alarms.Items.Cast<ListViewItem>().Single().Text);
 
+                ListView list = (ListView)Member(view, "listViewFile");
+                list.Items[0].Selected = true;
+                Member(view, "listViewFile_DoubleClick", list, EventArgs.Empty);
+                for (int i = 0; i < 100 && diskSource.GetCurChanPlayFile(0) == null; i++) Pump(50);
+                Assert.Equal(PlayState.play, diskSource.GetPlayState());
+                diskSource.Do(PlayState.pause);
+                Assert.Equal(PlayState.pause, diskSource.GetPlayState());
+
                 FILE_INFO[] files = (FILE_INFO[])Member(view, "_FileArray");
                 DownloadForm form = new DownloadForm("MobileDVR", new List<FILE_INFO>(files), LoadFileType.DiskFileType);
                 ((DateTimePicker)form.Controls["dtpStart"]).Value = Start.AddSeconds(-10);
