@@ -407,7 +407,7 @@ namespace UserCtrlsForVehicleApp
             this.tabPictureBoxChange.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.tabPictureBoxChange.TabIndex = 12;
             this.tabPictureBoxChange.TabStop = false;
-            this.tabPictureBoxChange.Text = "";
+            this.tabPictureBoxChange.Text = null;
             this.tabPictureBoxChange.TextColor = System.Drawing.Color.Snow;
             this.tabPictureBoxChange.TextFont = new System.Drawing.Font("微软雅黑", 10.5F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tabPictureBoxChange.TextLeftMargin = 30;

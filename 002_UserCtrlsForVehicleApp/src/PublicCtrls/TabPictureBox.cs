@@ -25,7 +25,8 @@ namespace UserCtrlsForVehicleApp.PublicCtrls
 
         [Browsable(true)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
-        public override string Text { get; set; }
+        public override string Text { get { return _text ?? string.Empty; } set { _text = value; } }
+        private string _text;   // a Control's Text is never null: Mono's window code throws on null
 
         public Image CursorImage { get; set; }
 
