@@ -9,6 +9,7 @@ using UserCtrlsForVehicleApp.Enforcement;
 using UserCtrlsForVehicleApp.Interface;
 using UserCtrlsForVehicleApp.Mgt;
 using Xunit;
+using static MVA.Tests.Reflect;
 
 namespace MVA.Tests
 {
@@ -20,47 +21,13 @@ namespace MVA.Tests
     {
         static readonly DateTime Start = new DateTime(2024, 1, 5, 10, 30, 0);
 
-        static object Member(object o, string name, params object[] args)
-        {
-            const BindingFlags all = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-            FieldInfo f = o.GetType().GetField(name, all);
-            return f != null ? f.GetValue(o) : o.GetType().GetMethod(name, all).Invoke(o, args);
-        }
-
-        static void Set(object o, string name, object value)
-        {
-            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, value);
-        }
-
-        static void BE(List<byte> b, uint v, int n = 4)
-        {
-            for (int i = n - 1; i >= 0; i--) b.Add((byte)(v >> (8 * i)));
-        }
-
-        /// <summary>
-        /// An MP4 of an ftyp and a moov with only its mvhd: creation time and duration, nothing to decode.
-        /// </summary>
-        static void WriteMp4(string path, DateTime created, uint seconds)
-        {
-            List<byte> b = new List<byte>();
-            BE(b, 20); b.AddRange("ftypisom".Select(c => (byte)c)); BE(b, 0x200); b.AddRange("isom".Select(c => (byte)c));
-            BE(b, 116); b.AddRange("moov".Select(c => (byte)c));
-            BE(b, 108); b.AddRange("mvhd".Select(c => (byte)c)); BE(b, 0);
-            uint t = (uint)(created - new DateTime(1904, 1, 1)).TotalSeconds;
-            BE(b, t); BE(b, t); BE(b, 1000); BE(b, seconds * 1000); BE(b, 0x10000); BE(b, 0x100, 2);
-            b.AddRange(new byte[10]);
-            foreach (uint m in new uint[] { 0x10000, 0, 0, 0, 0x10000, 0, 0, 0, 0x40000000 }) BE(b, m);
-            b.AddRange(new byte[24]); BE(b, 2);
-            File.WriteAllBytes(path, b.ToArray());
-        }
-
         static string EvidenceFolder()
         {
             string dir = Path.Combine(Path.GetTempPath(), "enf-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            WriteMp4(Path.Combine(dir, "ch01_20240105103000_0003.mp4"), Start, 60);
-            WriteMp4(Path.Combine(dir, "ch02_20240105103000_1301.mp4"), Start, 60);
-            WriteMp4(Path.Combine(dir, "ch03_20240105103000.mp4"), Start, 60);
+            Mp4.Write(Path.Combine(dir, "ch01_20240105103000_0003.mp4"), Start, 60);
+            Mp4.Write(Path.Combine(dir, "ch02_20240105103000_1301.mp4"), Start, 60);
+            Mp4.Write(Path.Combine(dir, "ch03_20240105103000.mp4"), Start, 60);
             return dir;
         }
 

@@ -9,6 +9,7 @@ using StringSource;
 using UserCtrlsForVehicleApp.Mgt;
 using UserCtrlsForVehicleApp.PublicCtrls;
 using Xunit;
+using static MVA.Tests.Reflect;
 
 namespace MVA.Tests
 {
@@ -58,11 +59,6 @@ namespace MVA.Tests
             string path = Path.Combine(Path.GetTempPath(), "mva-gps-" + Guid.NewGuid().ToString("N") + ".img");
             File.WriteAllBytes(path, b);
             return path;
-        }
-
-        static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
         }
 
         static void Call(object o, string name, params object[] args)

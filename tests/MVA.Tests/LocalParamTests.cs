@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using StringSource;
 using UserCtrlsForVehicleApp.Mgt;
 using Xunit;
+using static MVA.Tests.Reflect;
 using LocalParamView = UserCtrlsForVehicleApp.LocalParam.LocalParam;
 
 namespace MVA.Tests
@@ -15,11 +16,6 @@ namespace MVA.Tests
     public class LocalParamTests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-
-        static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, Any).GetValue(o);
-        }
 
         static void WithView(Action<LocalParamView> test)
         {

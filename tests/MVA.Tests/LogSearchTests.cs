@@ -10,47 +10,16 @@ using UserCtrlsForVehicleApp.LogView;
 using UserCtrlsForVehicleApp.Mgt;
 using UserCtrlsForVehicleApp.PublicCtrls;
 using Xunit;
+using static MVA.Tests.Reflect;
 
 namespace MVA.Tests
 {
-    /// <summary>
-    /// Runs an action that shows a modal MsgBox; a timer closes the box and hands back its text.
-    /// </summary>
-    static class MsgBoxWatch
-    {
-        public static string Run(Action action)
-        {
-            string text = null;
-            using (Timer timer = new Timer())
-            {
-                timer.Interval = 50;
-                timer.Tick += (s, e) =>
-                {
-                    MsgBox box = Application.OpenForms.OfType<MsgBox>().FirstOrDefault();
-                    if (box != null)
-                    {
-                        text = box.Controls["lbMessage"].Text;
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return text;
-        }
-    }
-
     /// <summary>
     /// The log search tab over a folder that stands for a recorder disk, holding a log file the test writes.
     /// </summary>
     public class LogSearchTests
     {
         static readonly DateTime Day = new DateTime(2024, 5, 1);
-
-        static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
-        }
 
         static void Call(object o, string name)
         {

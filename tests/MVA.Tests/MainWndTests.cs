@@ -6,6 +6,7 @@ using MVA;
 using UserCtrlsForVehicleApp;
 using UserCtrlsForVehicleApp.Mgt;
 using Xunit;
+using static MVA.Tests.Reflect;
 
 namespace MVA.Tests
 {
@@ -14,14 +15,9 @@ namespace MVA.Tests
     /// </summary>
     public class MainWndTests
     {
-        static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        }
-
         static void ClickTile(TabPageConsolePanel panel, string tile)
         {
-            Control c = Field<Control>(panel, tile);
+            Control c = F<Control>(panel, tile);
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
             Application.DoEvents();
         }
@@ -33,7 +29,7 @@ namespace MVA.Tests
             {
                 wnd.Show();
                 Application.DoEvents();
-                test(wnd, Field<TabPageConsolePanel>(wnd, "ConsolePanelView"), Field<TableLayoutPanel>(wnd, "tableLayoutToolBarPanel"));
+                test(wnd, F<TabPageConsolePanel>(wnd, "ConsolePanelView"), F<TableLayoutPanel>(wnd, "tableLayoutToolBarPanel"));
             }
             finally
             {
@@ -55,9 +51,9 @@ namespace MVA.Tests
 
                 ClickTile(console, "picBoxPlayBack");
 
-                Assert.True(Field<PlayBackView>(wnd, "PlayBackView").Visible);
+                Assert.True(F<PlayBackView>(wnd, "PlayBackView").Visible);
                 Assert.False(console.Visible);
-                Assert.Contains(Field<PictureBox>(wnd, "picBoxPlayBack"), bar.Controls.Cast<Control>());
+                Assert.Contains(F<PictureBox>(wnd, "picBoxPlayBack"), bar.Controls.Cast<Control>());
             });
         }
 
@@ -75,9 +71,9 @@ namespace MVA.Tests
                 ClickTile(console, "picBoxLocalSetting");
 
                 Assert.Equal(6, bar.Controls.Count);
-                Assert.DoesNotContain(Field<PictureBox>(wnd, "picBoxPlayBack"), bar.Controls.Cast<Control>());
-                Assert.Same(Field<PictureBox>(wnd, "picBoxNewControlPanel"), bar.Controls[1]);
-                Assert.True(Field<Control>(wnd, "_localParamView").Visible);
+                Assert.DoesNotContain(F<PictureBox>(wnd, "picBoxPlayBack"), bar.Controls.Cast<Control>());
+                Assert.Same(F<PictureBox>(wnd, "picBoxNewControlPanel"), bar.Controls[1]);
+                Assert.True(F<Control>(wnd, "_localParamView").Visible);
             });
         }
     }

@@ -12,6 +12,7 @@ using UserCtrlsForVehicleApp.Interface;
 using UserCtrlsForVehicleApp.Mgt;
 using UserCtrlsForVehicleApp.PlayBackViewCtrls;
 using Xunit;
+using static MVA.Tests.Reflect;
 
 namespace MVA.Tests
 {
@@ -22,68 +23,13 @@ namespace MVA.Tests
     public class PlaybackTests
     {
         static readonly DateTime Start = new DateTime(2024, 1, 5, 10, 30, 0);
-        const int Body = 3000;
-
-        static object Member(object o, string name, params object[] args)
-        {
-            const BindingFlags all = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
-            FieldInfo f = o.GetType().GetField(name, all);
-            return f != null ? f.GetValue(o) : o.GetType().GetMethod(name, all).Invoke(o, args);
-        }
-
-        static void Set(object o, string name, object value)
-        {
-            o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(o, value);
-        }
-
+        
         static void Pump(int ms)
         {
             for (DateTime end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end; Thread.Sleep(20))
             {
                 Application.DoEvents();
             }
-        }
-
-        static void BE(List<byte> b, uint v)
-        {
-            for (int i = 3; i >= 0; i--) b.Add((byte)(v >> (8 * i)));
-        }
-
-        static void Box(List<byte> b, string type, IEnumerable<byte> content)
-        {
-            byte[] c = content.ToArray();
-            BE(b, (uint)(c.Length + 8));
-            b.AddRange(type.Select(ch => (byte)ch));
-            b.AddRange(c);
-        }
-
-        /// <summary>
-        /// An MP4 the stand-ins read: a movie header (start as creation time, length), a body of
-        /// Body bytes, and optionally the vehicle records the player hands on.
-        /// </summary>
-        static void WriteMp4(string path, DateTime created, uint seconds, byte[] vehicle = null)
-        {
-            List<byte> mvhd = new List<byte>();
-            BE(mvhd, 0);
-            uint t = (uint)(created - new DateTime(1904, 1, 1)).TotalSeconds;
-            BE(mvhd, t); BE(mvhd, t); BE(mvhd, 1000); BE(mvhd, seconds * 1000);
-            mvhd.AddRange(new byte[80]);
-            List<byte> moov = new List<byte>();
-            Box(moov, "mvhd", mvhd);
-            List<byte> file = new List<byte>();
-            Box(file, "ftyp", "isom\0\0\x02\0isom".Select(ch => (byte)ch));
-            Box(file, "moov", moov);
-            Box(file, "mdat", Enumerable.Range(0, Body).Select(i => (byte)(i * 7)));
-            if (vehicle != null)
-            {
-                List<byte> recs = new List<byte>();
-                for (uint ms = 0; ms < seconds * 1000; ms += 500)
-                {
-                    BE(recs, ms); BE(recs, (uint)vehicle.Length); recs.AddRange(vehicle);
-                }
-                Box(file, "vehi", recs);
-            }
-            File.WriteAllBytes(path, file.ToArray());
         }
 
         static string Folder()
@@ -100,14 +46,14 @@ namespace MVA.Tests
         static string RecordFolder(byte[] vehicle = null)
         {
             string dir = Folder();
-            WriteMp4(Path.Combine(dir, "ch01_20240105103000.mp4"), Start, 30, vehicle);
-            WriteMp4(Path.Combine(dir, "ch01_20240105103030.mp4"), Start.AddSeconds(30), 30, vehicle);
-            WriteMp4(Path.Combine(dir, "ch02_20240105103000.mp4"), Start, 30);
-            WriteMp4(Path.Combine(dir, "clip_20240105103000.mp4"), Start, 30);
+            Mp4.Write(Path.Combine(dir, "ch01_20240105103000.mp4"), Start, 30, vehicle);
+            Mp4.Write(Path.Combine(dir, "ch01_20240105103030.mp4"), Start.AddSeconds(30), 30, vehicle);
+            Mp4.Write(Path.Combine(dir, "ch02_20240105103000.mp4"), Start, 30);
+            Mp4.Write(Path.Combine(dir, "clip_20240105103000.mp4"), Start, 30);
             return dir;
         }
 
-        static void WithView(string dir, Action<PlayBackView> test)
+        static void WithView(string dir, Action<PlayBackView> test, bool deleteDir = true)
         {
             Form host = new Form { Width = 1400, Height = 900 };
             PlayBackView view = new PlayBackView { Dock = DockStyle.Fill };
@@ -123,7 +69,7 @@ namespace MVA.Tests
                 view.StopPlay();
                 host.Close();
                 host.Dispose();
-                Directory.Delete(dir, true);
+                if (deleteDir) Directory.Delete(dir, true);
             }
         }
 
@@ -191,10 +137,13 @@ namespace MVA.Tests
             });
         }
 
-        [Fact]
-        public void ACutWritesTheFileHeadAndTheBytesOfTheRange()
+        /// <summary>
+        /// Plays the folder, cuts [from, to] seconds after Start into it through frmCutVideo's OK
+        /// button, and hands back the message the cut showed.
+        /// </summary>
+        static string Cut(string dir, int from, int to)
         {
-            string dir = RecordFolder();
+            string text = null;
             WithView(dir, view =>
             {
                 IPlayBack playBack = LoadAndPlay(view, dir);
@@ -203,63 +152,64 @@ namespace MVA.Tests
                 try
                 {
                     frmCutVideo form = new frmCutVideo(playBack);
-                    ((DateTimePicker)form.Controls["dtpStart"]).Value = Start.AddSeconds(5);
-                    ((DateTimePicker)form.Controls["dtpStop"]).Value = Start.AddSeconds(10);
+                    ((DateTimePicker)form.Controls["dtpStart"]).Value = Start.AddSeconds(from);
+                    ((DateTimePicker)form.Controls["dtpStop"]).Value = Start.AddSeconds(to);
                     form.Show();
-                    string text = MsgBoxWatch.Run(() =>
+                    text = MsgBoxWatch.Run(() =>
                     {
                         ((Button)form.Controls["btnOK"]).PerformClick();
-                        for (int i = 0; i < 100 && !form.IsDisposed; i++) Pump(50);
+                        for (int i = 0; i < 100 && !form.IsDisposed && from < to; i++) Pump(50);
                     });
-
-                    Assert.Equal(StringSrc.GetInstance().FindSourceString("CutOver"), text);
-                    // STUB-FORMAT: the player takes a 40-byte file head and spreads the rest evenly
-                    // over the recording's length, with a key frame every second.
-                    byte[] source = File.ReadAllBytes(Path.Combine(dir, "ch01_20240105103000.mp4"));
-                    int from = 40 + (source.Length - 40) * 5 / 30, to = 40 + (source.Length - 40) * 10 / 30;
-                    byte[] cut = File.ReadAllBytes(Path.Combine(dir, "ch01_20240105103005.mp4"));
-                    Assert.Equal(source.Take(40).Concat(source.Skip(from).Take(to - from)), cut);
+                    form.Close();
                 }
                 finally
                 {
                     LocalParamMgt.GetInstance().PlayBackCutPath = old;
                 }
-            });
+            }, false);
+            return text;
+        }
+
+        [Fact]
+        public void ACutWritesTheFileHeadAndTheBytesOfTheRange()
+        {
+            string dir = RecordFolder();
+            try
+            {
+                Assert.Equal(StringSrc.GetInstance().FindSourceString("CutOver"), Cut(dir, 5, 10));
+                // STUB-FORMAT: the player takes a 40-byte file head and spreads the rest evenly
+                // over the recording's length, with a key frame every second.
+                byte[] source = File.ReadAllBytes(Path.Combine(dir, "ch01_20240105103000.mp4"));
+                int from = 40 + (source.Length - 40) * 5 / 30, to = 40 + (source.Length - 40) * 10 / 30;
+                byte[] cut = File.ReadAllBytes(Path.Combine(dir, "ch01_20240105103005.mp4"));
+                Assert.Equal(source.Take(40).Concat(source.Skip(from).Take(to - from)), cut);
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
 
         [Fact]
         public void ACutWhoseEndIsBeforeItsStartGivesItsMessageAndWritesNothing()
         {
             string dir = RecordFolder();
-            WithView(dir, view =>
+            try
             {
-                IPlayBack playBack = LoadAndPlay(view, dir);
-                string old = LocalParamMgt.GetInstance().PlayBackCutPath;
-                LocalParamMgt.GetInstance().PlayBackCutPath = dir;
-                try
-                {
-                    frmCutVideo form = new frmCutVideo(playBack);
-                    ((DateTimePicker)form.Controls["dtpStart"]).Value = Start.AddSeconds(10);
-                    ((DateTimePicker)form.Controls["dtpStop"]).Value = Start.AddSeconds(5);
-                    form.Show();
-                    string text = MsgBoxWatch.Run(() => ((Button)form.Controls["btnOK"]).PerformClick());
-                    form.Close();
-
-                    Assert.Equal(StringSrc.GetInstance().FindSourceString("CutFail"), text);
-                    Assert.Equal(4, Directory.GetFiles(dir).Length);
-                }
-                finally
-                {
-                    LocalParamMgt.GetInstance().PlayBackCutPath = old;
-                }
-            });
+                Assert.Equal(StringSrc.GetInstance().FindSourceString("CutFail"), Cut(dir, 10, 5));
+                Assert.Equal(4, Directory.GetFiles(dir).Length);
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
 
         [Fact]
         public void AFolderWithoutRecordingsGivesTheNoFileMessage()
         {
             string dir = Folder();
-            WriteMp4(Path.Combine(dir, "clip_20240105103000.mp4"), Start, 30);
+            Mp4.Write(Path.Combine(dir, "clip_20240105103000.mp4"), Start, 30);
             WithView(dir, view =>
             {
                 string text = MsgBoxWatch.Run(() => Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir));
