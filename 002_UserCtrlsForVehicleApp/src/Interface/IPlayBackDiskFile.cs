@@ -57,7 +57,6 @@ namespace UserCtrlsForVehicleApp.Interface
         /// 0xFFFFFFFF means no play time read yet.
         /// </summary>
         private long _curPlayTime = 0xFFFFFFFF;
-        private System.Threading.Thread _showFrm;
         #endregion
 
         #region 构造
@@ -178,18 +177,13 @@ namespace UserCtrlsForVehicleApp.Interface
             return _PlayState;
         }
 
-        private void ShowLoadFrom()
-        {
-            new LoadingLocat().ShowDialog();
-        }
-
         /// <summary>
         /// Opens, for every channel, the file that holds the start time and seeks it there.
         /// </summary>
         public int BeginPlay(DateTime stStartTime)
         {
-            _showFrm = new System.Threading.Thread(ShowLoadFrom);
-            _showFrm.Start();
+            // The loading box shows on this thread, without blocking it, and closes itself (as in IPlayBackLocalFile).
+            new LoadingLocat().Show();
             CancelSync();
             Stop();
             for (int i = 0; i < _MaxChan; i++)

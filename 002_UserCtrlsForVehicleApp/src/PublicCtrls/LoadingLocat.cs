@@ -5,7 +5,7 @@ using System.Windows.Forms;
 namespace UserCtrlsForVehicleApp.PublicCtrls
 {
     /// <summary>
-    /// Small "locating" box shown on its own thread while playback opens or seeks. Its callers
+    /// Small "locating" box shown, without blocking, while playback opens or seeks. Its callers
     /// never close it, so it closes itself after a short time.
     /// </summary>
     public class LoadingLocat : Form
