@@ -777,40 +777,10 @@ namespace UserCtrlsForVehicleApp
 
             StopPlay();
 
-            string strDisk = ConnectControl.GetInstance().GetDiskPath();
-
-            // Starts as an empty list so a throwing GetHDDNames still leaves a usable value.
-            // GetHDDNames itself may return null.
-            _strHHD = new List<string>(); //未插入优盘的话，返回为null。
-            try
+            string strDisk;
+            if (!ConnectControl.GetInstance().FindDisks(out strDisk, out _strHHD))
             {
-                _strHHD = ConnectControl.GetInstance().GetHDDNames();
-            }
-            catch
-            { 
-                //Do nothing
-            }
-
-            // Stops only when there is neither a disk path nor any HDD name. Either one is enough
-            // to go on.
-            if(string.IsNullOrEmpty(strDisk))
-            {
-                if (_strHHD == null || _strHHD.Count == 0 )
-                {
-                    // An errorCode of -1 reports a read failure. Any other value is reported as no
-                    // removable disk.
-                    if(PhysicalDriveMgt.GetInstance().errorCode == -1)
-                    {
-                        MsgBox msg = new MsgBox(StringSrc.GetInstance().FindSourceString("LoadDiskFailed"), MsgBox.FormType.OK);
-                        msg.ShowDialog();
-                    }
-                    else
-                    {
-                        MsgBox msg = new MsgBox(StringSrc.GetInstance().FindSourceString("No Removable Disk"), MsgBox.FormType.OK);
-                        msg.ShowDialog();
-                    }
-                    return;
-                }
+                return;
             }
             
             // The chosen times and record type are written back only when the dialog returns OK.

@@ -480,34 +480,10 @@ namespace UserCtrlsForVehicleApp.Enforcement
         {
             StopPlay();
 
-            string strDisk = ConnectControl.GetInstance().GetDiskPath();
-
-            _strHHD = new List<string>();
-            try
+            string strDisk;
+            if (!ConnectControl.GetInstance().FindDisks(out strDisk, out _strHHD))
             {
-                _strHHD = ConnectControl.GetInstance().GetHDDNames();
-            }
-            catch
-            {
-                //Do nothing
-            }
-
-            if (string.IsNullOrEmpty(strDisk))
-            {
-                if (_strHHD == null || _strHHD.Count == 0)
-                {
-                    if (PhysicalDriveMgt.GetInstance().errorCode == -1)
-                    {
-                        MsgBox msg = new MsgBox(StringSrc.GetInstance().FindSourceString("LoadDiskFailed"), MsgBox.FormType.OK);
-                        msg.ShowDialog();
-                    }
-                    else
-                    {
-                        MsgBox msg = new MsgBox(StringSrc.GetInstance().FindSourceString("No Removable Disk"), MsgBox.FormType.OK);
-                        msg.ShowDialog();
-                    }
-                    return;
-                }
+                return;
             }
 
             NetLoadForm netDiskLoadForm = new NetLoadForm(_startTime, _stopTime, _recordType);

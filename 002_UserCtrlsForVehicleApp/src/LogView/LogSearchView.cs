@@ -201,26 +201,10 @@ namespace UserCtrlsForVehicleApp.LogView
 
             if (comboSource.SelectedIndex == 0)
             {
-                string strDisk = ConnectControl.GetInstance().GetDiskPath();
-                List<string> strHDD = new List<string>(); //未插入优盘的话，返回为null。
-                try
+                string strDisk;
+                List<string> strHDD;
+                if (!ConnectControl.GetInstance().FindDisks(out strDisk, out strHDD))
                 {
-                    strHDD = ConnectControl.GetInstance().GetHDDNames();
-                }
-                catch
-                {
-                    //Do nothing
-                }
-                if (string.IsNullOrEmpty(strDisk) && (strHDD == null || strHDD.Count == 0))
-                {
-                    if (PhysicalDriveMgt.GetInstance().errorCode == -1)
-                    {
-                        ShowMessage("LoadDiskFailed");
-                    }
-                    else
-                    {
-                        ShowMessage("No Removable Disk");
-                    }
                     return;
                 }
                 SearchDiskLog(strDisk, strHDD);

@@ -252,6 +252,49 @@ namespace UserCtrlsForVehicleApp.Mgt
             return _diskPath;
         }
 
+        /// <summary>
+        /// 查找录像机硬盘: the disk path and the HDD names found now; false, after telling the user, when there is neither.
+        /// </summary>
+        internal bool FindDisks(out string strDisk, out List<string> strHDD)
+        {
+            strDisk = GetDiskPath();
+
+            // Starts as an empty list so a throwing GetHDDNames still leaves a usable value.
+            // GetHDDNames itself may return null.
+            strHDD = new List<string>(); //未插入优盘的话，返回为null。
+            try
+            {
+                strHDD = GetHDDNames();
+            }
+            catch
+            { 
+                //Do nothing
+            }
+
+            // Stops only when there is neither a disk path nor any HDD name. Either one is enough
+            // to go on.
+            if(string.IsNullOrEmpty(strDisk))
+            {
+                if (strHDD == null || strHDD.Count == 0 )
+                {
+                    // An errorCode of -1 reports a read failure. Any other value is reported as no
+                    // removable disk.
+                    if(PhysicalDriveMgt.GetInstance().errorCode == -1)
+                    {
+                        MsgBox msg = new MsgBox(StringSrc.GetInstance().FindSourceString("LoadDiskFailed"), MsgBox.FormType.OK);
+                        msg.ShowDialog();
+                    }
+                    else
+                    {
+                        MsgBox msg = new MsgBox(StringSrc.GetInstance().FindSourceString("No Removable Disk"), MsgBox.FormType.OK);
+                        msg.ShowDialog();
+                    }
+                    return false;
+                }
+            }
+            return true;
+        }
+
         internal bool RebootDVR(DeviceInfo device)
         {
             bool bRet = false;
