@@ -43,6 +43,7 @@
 #include <stdlib.h>
 #include <string.h>
 #include <time.h>
+#include "mp4box.h"
 
 #define MAX_HANDLES 64
 #define PLAY_BASE 1000
@@ -159,33 +160,6 @@ static void time_text(long long t, char *out)
 }
 
 /* ---- recordings ---- */
-
-static unsigned be32(const unsigned char *b) { return (unsigned)b[0] << 24 | b[1] << 16 | b[2] << 8 | b[3]; }
-
-static int find_box(FILE *f, long long from, long long to, const char *type, long long *cstart, long long *cend)
-{
-    unsigned char h[16];
-    while (from + 8 <= to) {
-        long long size, hlen = 8;
-        if (fseeko(f, from, SEEK_SET) || fread(h, 1, 8, f) != 8) return 0;
-        size = be32(h);
-        if (size == 1) {
-            if (fread(h + 8, 1, 8, f) != 8) return 0;
-            size = (long long)((unsigned long long)be32(h + 8) << 32 | be32(h + 12));
-            hlen = 16;
-        } else if (size == 0) {
-            size = to - from;
-        }
-        if (size < hlen) return 0;
-        if (memcmp(h + 4, type, 4) == 0) {
-            *cstart = from + hlen;
-            *cend = from + size < to ? from + size : to;
-            return 1;
-        }
-        from += size;
-    }
-    return 0;
-}
 
 /* Length in seconds from the movie header; -1 when the file has none. */
 static long long mp4_seconds(const char *path, long long *size)
