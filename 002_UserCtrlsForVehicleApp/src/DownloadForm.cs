@@ -136,18 +136,17 @@ namespace UserCtrlsForVehicleApp
         private void timerProgress_Tick(object sender, EventArgs e)
         {
             int process = _download.GetDownloadProcess();
-            if (process >= 0 && process < 100)
+            if (process >= 0 && process <= 100)
             {
                 progressBar.Value = process;
                 lblProgress.Text = lblProgress.Text.Substring(0, lblProgress.Text.LastIndexOf(' ') + 1) + process.ToString() + "%";
-                return;
+                if (process < 100)
+                {
+                    return;
+                }
             }
             timerProgress.Stop();
-            if (process == 100)
-            {
-                progressBar.Value = 100;
-            }
-            else
+            if (process != 100)
             {
                 _download.Stop();
                 _failed++;

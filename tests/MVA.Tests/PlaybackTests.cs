@@ -299,9 +299,11 @@ namespace MVA.Tests
                     ((Button)form.Controls["btnDownload"]).PerformClick();
                     for (int i = 0; i < 100 && form.Controls["btnDownload"].Enabled == false; i++) Pump(50);
                 });
+                string progress = form.Controls["lblProgress"].Text;
                 form.Close();
 
                 Assert.Equal(StringSrc.GetInstance().FindSourceString("DownloadOver"), text);
+                Assert.Equal("Chan02  100%", progress);
                 // Each file is cut to its part of the range: the first channel-1 file lies wholly
                 // inside and is copied whole; of the second the first ten seconds are copied.
                 Assert.Equal(new[] { "ch01_20240105103000_20240105103030.mp4", "ch01_20240105103030_20240105103040.mp4", "ch02_20240105103000_20240105103030.mp4" },
