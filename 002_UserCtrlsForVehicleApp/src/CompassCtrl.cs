@@ -55,19 +55,19 @@ namespace UserCtrlsForVehicleApp
                 {
                     m_iDirection = value;
                 }
-                // This overwrites m_iDirection in place. After it runs, the getter returns the
-                // converted angle rather than the heading that was set: setting 0 reads back 90.
+                // This overwrites m_iDirection in place. The getter converts it back, so the
+                // heading that was set is what reads back: setting 0 reads back 0.
                 ParseDirectionValue();
                 // Must run after ParseDirectionValue, because the image table is keyed by the
                 // converted angle, not by the heading.
                 DrawCompassMeter();
             }
-            // Returns the stored screen angle. Feeding it back into the setter converts it a
-            // second time.
+            // Returns the heading for the stored screen angle. The conversion is its own inverse,
+            // so feeding the value back into the setter keeps the same direction.
             get
             {
                 // Always in [0, 360) once the setter has run at least once.
-                return m_iDirection;
+                return ((90 - m_iDirection) % 360 + 360) % 360;
             }
         }
 
