@@ -74,9 +74,15 @@ namespace UserCtrlsForVehicleApp
                 {
                     _htmlPath = Application.StartupPath + "\\map\\googlemap_main_english.html";
                 }
+                webBrowser.DocumentCompleted -= OnMapDocumentCompleted;
+                webBrowser.DocumentCompleted += OnMapDocumentCompleted;
                 webBrowser.Navigate(_htmlPath);
-                _ScriptInvoke = new HTMLScriptInvoke(webBrowser.Document);
             }
+        }
+
+        private void OnMapDocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        {
+            _ScriptInvoke = new HTMLScriptInvoke(webBrowser.Document);
         }
 
         /// <summary>
