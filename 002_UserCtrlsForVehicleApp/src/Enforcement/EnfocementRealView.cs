@@ -141,9 +141,10 @@ namespace UserCtrlsForVehicleApp.Enforcement
             {
                 return;
             }
-            // Loops over channels stop at the smaller of this value and the device's channel
-            // count; a 2-channel device gives 2. The field is only ever lowered here, never
-            // raised.
+            // Loops over channels stop at the smaller of 4 and the device's channel count; a
+            // 2-channel device gives 2. The field is reset to 4 on each selection, then lowered
+            // here.
+            _EnfoceChan = 4;
             if (_enfoceDevice.szByChanNum <= _EnfoceChan)
             {
                 _EnfoceChan = _enfoceDevice.szByChanNum;
