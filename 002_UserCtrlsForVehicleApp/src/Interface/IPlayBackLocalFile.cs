@@ -453,6 +453,7 @@ namespace UserCtrlsForVehicleApp.Interface
                             long timeval = (UserCtrlsForVehicleApp.Mgt.TimeFormat.ConvertTime(stStartTime) - UserCtrlsForVehicleApp.Mgt.TimeFormat.ConvertTime(this._Files[i][fileindex].stStartingTime));
                             this.TimeBar.SetPlayBarTime((UserCtrlsForVehicleApp.Mgt.TimeFormat.ConvertTime(this._Files[i][fileindex].stStartingTime) + timeval));
                             this.m_PositionUsing[i] = true;
+                            this.SetPosByTime(i, timeval);
                         }
                         else
                         {
@@ -817,13 +818,17 @@ namespace UserCtrlsForVehicleApp.Interface
                 FRAME_POS BeginPos = new FRAME_POS();
                 FRAME_POS EndPos = new FRAME_POS();
                 int nFileHandle = this._PlayPorts[chan];
-                if (nFileHandle < 0)
+                bool bTempPort = nFileHandle < 0 || this._FileIndexes[chan] != fileIndex;
+                if (bTempPort)
                 {
+                    int nPlayPort = this._PlayPorts[chan];
+                    bool bRefCreated = this._bFileRefCreated[chan];
                     PlayM4SDK.PlayM4_GetPort(ref nFileHandle);
                     PlayM4SDK.PlayM4_OpenFile(nFileHandle, stFileInfo.strFileName.Trim());
                     this._PlayPorts[chan] = nFileHandle;
                     this.SetRefValue(chan, fileIndex);
-                    this._PlayPorts[chan] = -1;
+                    this._PlayPorts[chan] = nPlayPort;
+                    this._bFileRefCreated[chan] = bRefCreated;
                 }
                 PlayM4SDK.PlayM4_GetFileTime(nFileHandle);
                 PlayM4SDK.PlayM4_GetFileTotalFrames(nFileHandle);
@@ -834,6 +839,11 @@ namespace UserCtrlsForVehicleApp.Interface
                 }
                 bRet = PlayM4SDK.PlayM4_GetNextKeyFramePos(nFileHandle, (uint)((UserCtrlsForVehicleApp.Mgt.TimeFormat.ConvertTime(eTime) - UserCtrlsForVehicleApp.Mgt.TimeFormat.ConvertTime(stFileInfo.stStartingTime)) * 1000L), 2, ref EndPos);
                 uint nErr = PlayM4SDK.PlayM4_GetLastError(nFileHandle);
+                if (bTempPort)
+                {
+                    PlayM4SDK.PlayM4_CloseFile(nFileHandle);
+                    PlayM4SDK.PlayM4_FreePort(nFileHandle);
+                }
                 if (!bRet)
                 {
                     EndPos.nFilePos = (int)reader.Length;
@@ -1335,7 +1345,7 @@ namespace UserCtrlsForVehicleApp.Interface
                                 // When a seek leaves the file being cut, the cut is closed at that
                                 // file's end. The cut then never covers more than the one file
                                 // CutVideo copies from.
-                                if (stPosTime >= this._Files[i][this._CutFileIndexes[i]].stEndingTime)
+                                if (this._CutFileIndexes[i] != -1 && stPosTime >= this._Files[i][this._CutFileIndexes[i]].stEndingTime)
                                 {
                                     this._StopCutTimes[i] = UserCtrlsForVehicleApp.Mgt.TimeFormat.ConvertTime(this._Files[i][this._CutFileIndexes[i]].stEndingTime);
                                 }
@@ -1370,7 +1380,7 @@ namespace UserCtrlsForVehicleApp.Interface
                         {
                             bStartCut[i] = false;
                             //如果离开的时间大于结束时间，则剪辑的时间与结束时间一致
-                            if (stPosTime >= this._Files[i][this._CutFileIndexes[i]].stEndingTime)
+                            if (this._CutFileIndexes[i] != -1 && stPosTime >= this._Files[i][this._CutFileIndexes[i]].stEndingTime)
                             {
                                 this._StopCutTimes[i] = UserCtrlsForVehicleApp.Mgt.TimeFormat.ConvertTime(this._Files[i][this._CutFileIndexes[i]].stEndingTime);
                             }
@@ -1389,11 +1399,12 @@ namespace UserCtrlsForVehicleApp.Interface
         /// <param name="lPlayTime"></param>
         private void SetPosByTime(int i, long lPlayTime)
         {
-            // Blocks until the reference index exists, because PlayM4_SetPlayedTimeEx needs it to
-            // find the position. The time is given in seconds and sent in milliseconds.
+            // Blocks while the channel plays until the reference index exists, because
+            // PlayM4_SetPlayedTimeEx needs it to find the position. The time is given in seconds
+            // and sent in milliseconds.
             while (true)
             {
-                if (this._bFileRefCreated[i])
+                if (this._bFileRefCreated[i] || !this.m_bPlay[i])
                 {
                     break;
                 }
@@ -1496,6 +1507,12 @@ namespace UserCtrlsForVehicleApp.Interface
                         uUser = _callBackData.uUser;
                         arPort = new List<int>(_PlayPorts);
                         iIndex = arPort.IndexOf(iPort);
+                        if (iIndex < 0)
+                        {
+                            _isWirt = false;
+                            _callBackData = null;
+                            continue;
+                        }
                         pBuf = IntPtr.Zero;
                         nSize = 0;
                         // Called twice: the first call with a null buffer only returns the needed
@@ -1569,8 +1586,8 @@ namespace UserCtrlsForVehicleApp.Interface
                 else if (_PlayState == PlayState.fast)
                 {
                     // A file opened while playback is fast is stepped up to the current speed, one
-                    // PlayM4_Fast for each level in _PlaySpeed. Under slow, _PlaySpeed is
-                    // negative, so this loop runs zero times.
+                    // PlayM4_Fast for each level in _PlaySpeed; under slow, one PlayM4_Slow for
+                    // each level below zero.
                     for (int i = 0; i < this._PlaySpeed; i++)
                     {
                         this.FastPlay(iChan);
@@ -1578,7 +1595,7 @@ namespace UserCtrlsForVehicleApp.Interface
                 }
                 else if (_PlayState == PlayState.slow)
                 {
-                    for (int i = 0; i < this._PlaySpeed; i++)
+                    for (int i = 0; i < -this._PlaySpeed; i++)
                     {
                         this.SlowPlay(iChan);
                     }
