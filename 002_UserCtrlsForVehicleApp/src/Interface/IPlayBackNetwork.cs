@@ -113,7 +113,13 @@ namespace UserCtrlsForVehicleApp.Interface
         /// </summary>
         ~IPlayBackNetwork()
         {
-            Stop();
+            for (int iChan = 0; iChan < _MaxChan; iChan++)
+            {
+                if (m_bPlay[iChan])
+                {
+                    HCNetSDK.NET_DVR_StopPlayBack(_PlayHandles[iChan]);
+                }
+            }
         }
 
         public PlayState GetPlayState()
@@ -338,13 +344,14 @@ namespace UserCtrlsForVehicleApp.Interface
                 int idx = GetFileIndexByTime(stStartTime, _Files[iChan]);
                 if (idx == -1)
                 {
+                    _FileIndexes[iChan] = -1;
                     continue;
                 }
                 // The playback position was moved past the file where this channel's cut began.
                 // The cut is closed at the end of that file, so a cut never spans two files.
                 if (bStartCut[iChan])
                 {
-                    if (idx > _CutFileIndexes[iChan])
+                    if (_CutFileIndexes[iChan] != -1 && idx > _CutFileIndexes[iChan])
                     {
                         bStartCut[iChan] = false;
                         _StopCutTimes[iChan] = TimeFormat.ConvertTime(_Files[iChan][_CutFileIndexes[iChan]].stEndingTime);
@@ -787,16 +794,15 @@ namespace UserCtrlsForVehicleApp.Interface
                  LocalParamMgt.GetInstance().PlayBackCutPath + "\\" + strVideoName);
 
             // The download is started through the same control call used for playback. Its handle
-            // is stored both as the channel's play handle and as its cut handle.
+            // is stored as the channel's cut handle.
             if (lRet >= 0)
             {
-                m_bPlay[iChan] = true;
-                _PlayHandles[iChan] = lRet;
+                _CutHandles[iChan] = lRet;
                 IntPtr pDest = IntPtr.Zero;
                 IntPtr pOutBuffer = IntPtr.Zero;
                 UInt32 uSize = 0;
                 UInt32 uChan = 0;
-                HCNetSDK.NET_DVR_PlayBackControl_V40(_PlayHandles[iChan], HCNetSDK.NET_DVR_PLAYSTART, pDest, uSize, pOutBuffer, ref uChan);
+                HCNetSDK.NET_DVR_PlayBackControl_V40(_CutHandles[iChan], HCNetSDK.NET_DVR_PLAYSTART, pDest, uSize, pOutBuffer, ref uChan);
 
             }
 
@@ -835,7 +841,7 @@ namespace UserCtrlsForVehicleApp.Interface
                 UInt32 uChan = 0;
                 HCNetSDK.NET_DVR_PlayBackControl_V40(_PlayHandles[iChan], HCNetSDK.NET_DVR_PLAYSTART, pDest, uSize, pOutBuffer, ref uChan);
 
-                if (_PlayState == PlayState.stop)
+                if (_PlayState == PlayState.stop || _PlayState == PlayState.other)
                 {
                     if (PlayCtr != null)
                     {
