@@ -137,6 +137,11 @@ namespace UserCtrlsForVehicleApp
                     dqIndex = 0;
                 }
                 IntPtr wndHandle = splitWndsCtrl.PlayWindows[dqIndex].PlayAreaWndHandle;
+                if (_dicPlayWndChan.Keys.Contains(dqIndex))
+                {
+                    PreViewMgt.StopPreView(_dicPlayWndChan[dqIndex]);
+                    _dicPlayWndChan.Remove(dqIndex);
+                }
                 ret = PreViewMgt.StartPreView(devInfo, chan, wndHandle, dqIndex);
                 if (ret)
                 {
