@@ -843,6 +843,7 @@ namespace UserCtrlsForVehicleApp
                     case (int)EnforceKeyType.KEY_turnround:
                     case (int)EnforceKeyType.KEY_reverse:
                     case (int)EnforceKeyType.KEY_overtake://超车情形
+                    case 2097184:
                     case 2097216:
                     case 2097280:
                     case 2097408:
