@@ -14,6 +14,7 @@ namespace UserCtrlsForVehicleApp.Mgt
         private string _FolderPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + "\\MVA3.0";
         private LocalParamMgt()
         {
+            AppDomain.CurrentDomain.ProcessExit += (sender, args) => Save();
         }
 
         ~LocalParamMgt()
