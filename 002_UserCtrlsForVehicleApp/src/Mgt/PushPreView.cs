@@ -326,19 +326,25 @@ namespace UserCtrlsForVehicleApp.Mgt
             uint nSizeReturned = 0;
 
             IntPtr jpegBuf = Marshal.AllocHGlobal((int)nBufSize);
-
-            bRet = PlayM4SDK.PlayM4_GetJPEG(_arPlayPort[nPlayWndIndex], jpegBuf, nBufSize, ref nSizeReturned);
-            if (bRet)
+            try
             {
-                byte[] type = new byte[nSizeReturned]; //图像格式解压编码后的数据流
-                Marshal.Copy(jpegBuf, type, 0, (int)nSizeReturned);
+                bRet = PlayM4SDK.PlayM4_GetJPEG(_arPlayPort[nPlayWndIndex], jpegBuf, nBufSize, ref nSizeReturned);
+                if (bRet)
+                {
+                    byte[] type = new byte[nSizeReturned]; //图像格式解压编码后的数据流
+                    Marshal.Copy(jpegBuf, type, 0, (int)nSizeReturned);
 
-                System.Drawing.Image img = System.Drawing.Image.FromStream(new System.IO.MemoryStream(type), false);
-                img.Save(strSnapName);
-                return true;
+                    System.Drawing.Image img = System.Drawing.Image.FromStream(new System.IO.MemoryStream(type), false);
+                    img.Save(strSnapName);
+                    return true;
+                }
+
+                return false;
             }
-
-            return false;
+            finally
+            {
+                Marshal.FreeHGlobal(jpegBuf);
+            }
         }      
 
         /// <summary>
@@ -392,7 +398,10 @@ namespace UserCtrlsForVehicleApp.Mgt
             }
 
             _arbRecord[nPlayWndIndex] = false;
-            fs.Close();
+            lock (fs)
+            {
+                fs.Close();
+            }
             _arFileStream[nPlayWndIndex] = null;
 
             return true;
@@ -449,7 +458,13 @@ namespace UserCtrlsForVehicleApp.Mgt
 
             if (fs != null)
             {
-                fs.Write(pStream, 0, (int)dwSize);
+                lock (fs)
+                {
+                    if (fs.CanWrite)
+                    {
+                        fs.Write(pStream, 0, (int)dwSize);
+                    }
+                }
             }
 
         }
@@ -512,6 +527,10 @@ namespace UserCtrlsForVehicleApp.Mgt
                         // the SDK data thread while the decoder buffer is full.
                         while(true)
                         {
+                            if (_arPlayPort[nPlayWndIndex] < 0)
+                            {
+                                return;
+                            }
                              //Put data into decoder
                             if (PlayM4SDK.PlayM4_InputData(_arPlayPort[nPlayWndIndex], buffer, (int)dwBufSize))
                             {
