@@ -229,7 +229,7 @@ namespace UserCtrlsForVehicleApp.Mgt
         private void BatchLogin() {
 
 
-            foreach (DeviceInfo deviceinfo in ConnectedDevices.DeviceInfoList) {
+            foreach (DeviceInfo deviceinfo in ConnectedDevices.DeviceInfoList.ToArray()) {
 
               Pull.LoginDevice(deviceinfo);
             }
