@@ -3,7 +3,7 @@ using System;
 namespace UserCtrlsForVehicleApp.Mgt
 {
 	/// <summary>
-	/// Header parsing always reads from index 0 and ignores offset. res stays null unless both
+	/// Header parsing reads from offset. res stays null unless both
 	/// times are positive.
 	/// </summary>
 	internal class VehFileHeader : DataBase<VehFileHeader>
@@ -15,7 +15,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 			bool flag = bts != null && bts.Length >= offset + System.Runtime.InteropServices.Marshal.SizeOf(this.vehFileHeader);
 			if (flag)
 			{
-				VEH_FILE_HDDATA vehFileHDData = DataBase<VehFileHDData>.NewEntity(bts, 0, -1, 0).vehFileHDData;
+				VEH_FILE_HDDATA vehFileHDData = DataBase<VehFileHDData>.NewEntity(bts, offset, -1, 0).vehFileHDData;
 				bool flag2 = vehFileHDData.startTime > 0 && vehFileHDData.endTime > 0;
 				if (flag2)
 				{
