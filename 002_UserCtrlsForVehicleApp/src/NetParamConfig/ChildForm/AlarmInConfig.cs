@@ -523,9 +523,8 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 // This counter runs across all cameras, so a camera with 2 inputs followed by one
                 // with 3 inputs writes channels 32 to 36 from _ipcAlarmIn entries 0 to 4.
                 int iAlarmInChannel = 0;
-                // Only the first uiIPaddNum table entries are walked, so the entries with a
-                // nonzero byIPID are taken to be at the front of the array.
-                for (int i = 0; i < uiIPaddNum; ++i)
+                // Every table entry is walked, in the same order the view lists the camera inputs.
+                for (int i = 0; i < _alarmInData._ipAlarmInCFG.struIPAlarmInInfo.Length; ++i)
                 {
                     for (int j = 0; j < _alarmInData._ipAlarmInCFG.struIPAlarmInInfo[i].byAlarmIn; j++)
                     {
@@ -561,10 +560,10 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             this.comboCopyItem.Items.Add(StringSource.StringSrc.GetInstance().FindSourceString("AllAlarmIn"));
             //本地
             int ListNum;
-            // A local input is listed only when its read succeeded.
+            // Every local input that is read and written is listed, whether or not its read succeeded.
             for (ListNum = 0; ListNum < _deviceInfo.szByAlarmInPortNum; ListNum++)
             {
-                if (_alarmInData._arBAlarmIn[ListNum])
+                if (_deviceInfo.uDeviceType != DEMO_DVR_TYPE || ListNum < _deviceInfo.szByAlarmInPortNum - 1)
                 {
                     this.comboAlarmIn.Items.Add("AlarmIn" + (ListNum + 1).ToString());
                     this.comboCopyItem.Items.Add("AlarmIn" + (ListNum + 1).ToString());
@@ -581,6 +580,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             object ipALarm = _alarmInData._ipAlarmInCFG.struIPAlarmInInfo;
             if(ipALarm !=null)
             {
+                int iAlarmInChannel = 0;
                 for (int i = 0; i < _alarmInData._ipAlarmInCFG.struIPAlarmInInfo.Length; ++i)
                 {
                     int byAlarmIn = _alarmInData._ipAlarmInCFG.struIPAlarmInInfo[i].byAlarmIn;
@@ -596,15 +596,16 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                         object ob = ConfigCommand.GetInstance().GetDVRConfig(alarmInConfig,
                                                                                   _deviceInfo.nLoginID,
                                                                                   SDKCommand.NET_DVR_GET_ALARMINCFG_V30,
-                                                                                  MAX_ANALOG_ALARMIN + i);
+                                                                                  MAX_ANALOG_ALARMIN + iAlarmInChannel);
 
                         if (ob != null)
                         {
                             alarmInConfig = (NET_DVR_ALARMINCFG_V30)ob;
 
-                            _alarmInData._ipcAlarmIn[i] = alarmInConfig;
-                            _alarmInData._bIpAlarmInCFG[i] = true;
+                            _alarmInData._ipcAlarmIn[iAlarmInChannel] = alarmInConfig;
+                            _alarmInData._bIpAlarmInCFG[iAlarmInChannel] = true;
                         }
+                        iAlarmInChannel++;
                     }
                 }
             }
@@ -638,7 +639,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 alarmInNumber -= 1;
             }
 
-            int chan = this.comboAlarmIn.SelectedIndex;
+            int chan = _PrevAlarmInIndex != -1 ? _PrevAlarmInIndex : this.comboAlarmIn.SelectedIndex;
             if (chan < alarmInNumber)
             {
                 SetAlarmIn(chan);
@@ -746,6 +747,11 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
 
         private void SetAlarmIn(int chan)
         {
+            if (_alarmInData._arAlarmIn[chan].sAlarmInName == null)
+            {
+                // A local input that was never read has no name buffer.
+                _alarmInData._arAlarmIn[chan].sAlarmInName = new byte[32];
+            }
             // The fixed name buffer is cleared first so a shorter new name leaves no bytes of the
             // old one behind.
             Array.Clear(_alarmInData._arAlarmIn[chan].sAlarmInName,
