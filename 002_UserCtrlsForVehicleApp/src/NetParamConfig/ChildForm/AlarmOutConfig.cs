@@ -121,15 +121,21 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                     return base.SetConfig();
                 }
 
-                // Counts IP entries with byIPID above zero. The loop below walks that many entries
-                // from the start. iIndex runs across all outputs of those entries, and each output
-                // is written to device channel MAX_ANALOG_ALARMOUT + iIndex. For example, entries
+                // Counts IP entries with byIPID above zero. The loop below walks every entry and
+                // skips those whose byIPID is zero. iIndex runs across all outputs of all entries,
+                // as UpdateView lists them, and each written output goes to device channel
+                // MAX_ANALOG_ALARMOUT + iIndex. For example, entries
                 // with 2 and 3 outputs give channels MAX+0 to MAX+4.
                 _ipcAlarmOutNum = _alarmOutData._ipcAlarmOutCFG.struIPAlarmOutInfo.Where(h => h.byIPID > 0).Count();
                 //设置IP报警输出详细信息
                 int iIndex = 0; //索引号
-                for (int i = 0; i < _ipcAlarmOutNum; i++)
+                for (int i = 0; i < _alarmOutData._ipcAlarmOutCFG.struIPAlarmOutInfo.Length; i++)
                 {
+                    if (_alarmOutData._ipcAlarmOutCFG.struIPAlarmOutInfo[i].byIPID <= 0)
+                    {
+                        iIndex += _alarmOutData._ipcAlarmOutCFG.struIPAlarmOutInfo[i].byAlarmOut;
+                        continue;
+                    }
                     for (int j = 0; j < _alarmOutData._ipcAlarmOutCFG.struIPAlarmOutInfo[i].byAlarmOut; j++)
                     {
                         bReturnValue = ConfigCommand.GetInstance().SetDVRConfig(_alarmOutData._ipcAlarmOut[iIndex], _deviceInfo.nLoginID
@@ -201,12 +207,12 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             //获得IP通道数
             if (_alarmOutData._ipcAlarmOutCFG.struIPAlarmOutInfo != null)
             {
-                // Recomputed here because SetConfig relies on the same count, and the copy handler
-                // uses it to stop.
+                // Recomputed here because the copy handler uses it to stop.
                 _ipcAlarmOutNum = _alarmOutData._ipcAlarmOutCFG.struIPAlarmOutInfo.Where(h => h.byIPID > 0).Count();
                 if (_alarmOutData._ipcAlarmOutCFG.struIPAlarmOutInfo != null)
                 {
                     //循环插入前端IP通道报警输出
+                    int iIndex = 0;
                     for (int i = 0; i < _alarmOutData._ipcAlarmOutCFG.struIPAlarmOutInfo.Length; i++)
                     {
                         int byAlarmOut = _alarmOutData._ipcAlarmOutCFG.struIPAlarmOutInfo[i].byAlarmOut;
@@ -221,13 +227,14 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                                 ConfigCommand.GetInstance().GetDVRConfig(struAlarmOut,
                                                                          _deviceInfo.nLoginID,
                                                                          SDKCommand.NET_DVR_GET_ALARMOUTCFG_V30,
-                                                                         ApplicationDefine.MAX_ANALOG_ALARMOUT + i);
+                                                                         ApplicationDefine.MAX_ANALOG_ALARMOUT + iIndex);
                             if (oAlarmOut != null)
                             {
                                 struAlarmOut = (NET_DVR_ALARMOUTCFG_V30)oAlarmOut;
-                                _alarmOutData._ipcAlarmOut[i] = struAlarmOut;
-                                _alarmOutData._ipcBAlarmOut[i] = true;
+                                _alarmOutData._ipcAlarmOut[iIndex] = struAlarmOut;
+                                _alarmOutData._ipcBAlarmOut[iIndex] = true;
                             }
+                            iIndex++;
                         }
                     }
                 }
@@ -268,7 +275,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 // validated or saved.
                 SetAlarmOut(Chan);
             }
-            else
+            else if (SelectedIndex >= AlarmOutNum)
             {
                 //IP通道
                 Chan = SelectedIndex - AlarmOutNum;
@@ -360,7 +367,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             // The name buffer is zeroed first so a shorter name leaves no old bytes behind. For
             // example, "Gate" written over "North" without clearing would read "Gateh".
             byte[] sName = System.Text.Encoding.Default.GetBytes(tbAlarmOutName.Text);
-            Array.Copy(sName, _alarmOutData._arAlarmOut[chan].sAlarmOutName, sName.Count());
+            Array.Copy(sName, _alarmOutData._arAlarmOut[chan].sAlarmOutName, Math.Min(sName.Count(), _alarmOutData._arAlarmOut[chan].sAlarmOutName.Count()));
 
             // The delay position in the list is written straight into the device field.
             _alarmOutData._arAlarmOut[chan].dwAlarmOutDelay = (uint)comboAlarmOutDelay.SelectedIndex;
@@ -382,7 +389,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             //SDK bug 需求清零后获取值进行拷贝，这样才可以改名称
             Array.Clear(_alarmOutData._ipcAlarmOut[chan].sAlarmOutName, 0, _alarmOutData._ipcAlarmOut[chan].sAlarmOutName.Count());
             byte[] sName = System.Text.Encoding.Default.GetBytes(tbAlarmOutName.Text);
-            Array.Copy(sName, _alarmOutData._ipcAlarmOut[chan].sAlarmOutName, sName.Count());
+            Array.Copy(sName, _alarmOutData._ipcAlarmOut[chan].sAlarmOutName, Math.Min(sName.Count(), _alarmOutData._ipcAlarmOut[chan].sAlarmOutName.Count()));
 
             // Same mapping as for analog outputs: the position in the delay list becomes the
             // stored value.
