@@ -37,7 +37,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 {
                     struPic = (NET_DVR_PICCFG_V30)obj;
                     // The struct is stored even when the read fails, but only a successful read
-                    // sets the flag. The flag decides which channels are listed and which IP
+                    // sets the flag. The flag decides which channels are listed and which
                     // channels are written back. Any single success marks the whole read as
                     // successful.
                     _channelData._arbPic[iChan] = true;
@@ -68,10 +68,14 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
 
         public override bool SetConfig()
         {
-            // Analog channels are written whether or not they were read. Writing stops at the
+            // Only analog channels that were read are written. Writing stops at the
             // first failure and reports it.
             for (int iChan = 0; iChan < _deviceInfo.szByChanNum; iChan++)
             {
+                if (!_channelData._arbPic[iChan])
+                {
+                    continue;
+                }
                 bool bRet = ConfigCommand.GetInstance().SetDVRConfig(_channelData._arPic[iChan], _deviceInfo.nLoginID, SDKCommand.NET_DVR_SET_PICCFG_V30, iChan + 1);
                 if (false == bRet)
                 {
@@ -133,6 +137,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             // Selecting the first channel shows its values; with no channels read, the controls
             // keep what they held.
             comboCopyItem.SelectedIndex = 0;
+            _PrevChanIndex = -1;
             if (comboChanNum.Items.Count > 0)
             {
                 comboChanNum.SelectedIndex = 0;
@@ -153,6 +158,10 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 // "IPC01" parses back to 1 + 31 = 32. The label format and this offset must change
                 // together.
                 iChan = Convert.ToInt32(strChan.Substring(3)) + 31;
+            }
+            else
+            {
+                iChan = Convert.ToInt32(strChan.Substring(4)) - 1;
             }
             // Writes the visible channel's edits into the data before the base class uses it.
             SetPara(iChan);
@@ -210,6 +219,10 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             {
                 iChan = Convert.ToInt32(strChan.Substring(3)) + 31;
             }
+            else
+            {
+                iChan = Convert.ToInt32(strChan.Substring(4)) - 1;
+            }
             // The controls still hold the previous channel's edits, so they are written back
             // before ShowPara overwrites them.
             if (-1 != _PrevChanIndex && iChan != _PrevChanIndex)
@@ -244,11 +257,10 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
         private void SetPara(int chan)
         {
             // The whole buffer is cleared first so a shorter name leaves no bytes from the longer
-            // one before it. The encoded name must not exceed the buffer length, or Array.Copy
-            // throws.
+            // one before it. An encoded name longer than the buffer is cut to the buffer length.
             System.Array.Clear(_channelData._arPic[chan].sChanName, 0, _channelData._arPic[chan].sChanName.Count());
             byte[] byName = System.Text.Encoding.Default.GetBytes(tbChanName.Text);
-            System.Array.Copy(byName, _channelData._arPic[chan].sChanName, byName.Count());
+            System.Array.Copy(byName, _channelData._arPic[chan].sChanName, Math.Min(byName.Count(), _channelData._arPic[chan].sChanName.Count()));
             _channelData._arPic[chan].dwShowChanName = Convert.ToUInt32(cbDisplayChanName.Checked);
             // On non-numeric or out-of-range text TryParse stores 0. MaxLength 3 keeps typed
             // values at or below 999.
@@ -282,6 +294,10 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             {
                 iChan = Convert.ToInt32(strChan.Substring(3)) + 31;
             }
+            else
+            {
+                iChan = Convert.ToInt32(strChan.Substring(4)) - 1;
+            }
 
             // Only an OK result replaces the channel's handling. Cancel leaves it unchanged.
             AlarmOutForm frm = new AlarmOutForm(_channelData._arPic[iChan].struVILost.strVILostHandleType,
@@ -307,6 +323,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 msg.ShowDialog();
                 return;
             }
+            iChan = Convert.ToInt32(strChan.Substring(4)) - 1;
             // Flushes the source's unsaved edits so they are included in the copy.
             SetPara(iChan);
 
