@@ -573,8 +573,19 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
         private void ShowDDNSConfig()
         {
             // byHostIndex comes from the device and becomes the combo position directly, so it
-            // must be a valid item index.
+            // must be a valid item index. When the structure was not read, the fields keep their
+            // designer defaults.
+            if (!_bDdnsPara)
+            {
+                return;
+            }
             comboDDNSServerType.SelectedIndex = _ddnsPara.byHostIndex;
+            tbDDNSUser.Text = _ddnsPara.struDDNS[_ddnsPara.byHostIndex].sUsername;
+            tbDDNSPassword.Text = _ddnsPara.struDDNS[_ddnsPara.byHostIndex].sPassword;
+            tbDDNSConfirmPassword.Text = _ddnsPara.struDDNS[_ddnsPara.byHostIndex].sPassword;
+            tbDDNSServerDomain.Text = _ddnsPara.struDDNS[_ddnsPara.byHostIndex].sServerName;
+            tbDDNSDeviceDomain.Text = _ddnsPara.struDDNS[_ddnsPara.byHostIndex].sDomainName;
+            tbDDNSPort.Text = _ddnsPara.struDDNS[_ddnsPara.byHostIndex].wDDNSPort.ToString();
         }
 
         /// <summary>
@@ -615,6 +626,11 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
         /// </summary>
         private void DDNSForm_Load(object sender, EventArgs e)
         {
+            InitLB();
+            InitComboBox();
+            comboDDNSServerType.LoadItems();
+            cbUseDDNS.Checked = _bDdnsPara && Convert.ToBoolean(_ddnsPara.byEnableDDNS);
+            cbUseDDNS_CheckedChangeEvent(cbUseDDNS);
             ShowDDNSConfig();
         }
         
