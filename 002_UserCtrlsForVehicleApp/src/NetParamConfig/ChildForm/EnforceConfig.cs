@@ -593,9 +593,9 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
         {
             // The groups are written in a fixed order, and the first failure returns at once.
             // Groups written before it stay applied on the device, and later ones are not sent.
-            // The _b flags set by GetConfig are not checked here, so all four structs are sent,
-            // whatever GetConfig managed to read.
-            bool bRet = ConfigCommand.GetInstance().SetDVRConfig(_enforceData._struCapture,
+            // A group is sent only when its _b flag shows GetConfig read it, so a group that was
+            // never read is skipped and counts as written.
+            bool bRet = !_enforceData._bCapture || ConfigCommand.GetInstance().SetDVRConfig(_enforceData._struCapture,
                                                                  _deviceInfo.nLoginID,
                                                                  SDKCommand.NET_DVR_SET_MCAPTUREPIC_CFG,
                                                                  1);
@@ -604,7 +604,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 return bRet;
             }
 
-            bool bRet1 = ConfigCommand.GetInstance().SetDVRConfig(_enforceData._struMobilePlate,
+            bool bRet1 = !_enforceData._bMobilePlate || ConfigCommand.GetInstance().SetDVRConfig(_enforceData._struMobilePlate,
                                                                  _deviceInfo.nLoginID,
                                                                  SDKCommand.NET_DVR_SET_MOBILEPLATE_RECOG_CFG,
                                                                  1);
@@ -613,7 +613,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 return bRet1;
             }
 
-            bool bRet2 = ConfigCommand.GetInstance().SetDVRConfig(_enforceData._struRadar,
+            bool bRet2 = !_enforceData._bRadar || ConfigCommand.GetInstance().SetDVRConfig(_enforceData._struRadar,
                                                                  _deviceInfo.nLoginID,
                                                                  SDKCommand.NET_DVR_SET_MOBILE_RADAR_CFG,
                                                                  1);
@@ -622,7 +622,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 return bRet2;
             }
 
-            bool bRet3 = ConfigCommand.GetInstance().SetDVRConfig(_enforceData._struPlateCheck,
+            bool bRet3 = !_enforceData._bPlateCheck || ConfigCommand.GetInstance().SetDVRConfig(_enforceData._struPlateCheck,
                                                                  _deviceInfo.nLoginID,
                                                                  SDKCommand.NET_DVR_SET_MOBILE_LOCALPLATECHK_CFG,
                                                                  1);
@@ -631,8 +631,8 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 return bRet3;
             }
 
-            // This line is reached only when all four writes succeeded, so the result here is
-            // always true.
+            // This line is reached only when every write that was sent succeeded, so the result
+            // here is always true.
             return bRet3;
         }
 
