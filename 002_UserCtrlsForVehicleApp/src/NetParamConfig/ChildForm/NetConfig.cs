@@ -77,7 +77,8 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             }
             _bSetConfigStatus = bRet;
 			// This is reached only after both the network and NTP sets succeeded.
-			bRet = ConfigCommand.GetInstance().SetDVRConfig(_netData._struDown, _deviceInfo.nLoginID, SDKCommand.NET_DVR_SET_MB_DOWNLOADSVRPARA, 0);
+			bRet = !_netData._bDown || ConfigCommand.GetInstance().SetDVRConfig(_netData._struDown, _deviceInfo.nLoginID, SDKCommand.NET_DVR_SET_MB_DOWNLOADSVRPARA, 0);
+			_bSetConfigStatus = bRet;
 			return base.SetConfig();
         }
 
