@@ -88,21 +88,21 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
         private void pictureBoxExOK_Click(object sender, System.EventArgs e)
         {
             //弹出提示
-            if (string.IsNullOrEmpty(tbPPPoEAddress.Text))
+            if (cbUserPPPoE.Checked && string.IsNullOrEmpty(tbPPPoEAddress.Text))
             {
                 tbPPPoEAddress.Focus();
                 MsgBox msgTip = new MsgBox(@"服务器地址不能为空", MsgBox.FormType.OK);
                 msgTip.ShowDialog();
                 return;
             }
-            if (string.IsNullOrEmpty(tbPPPoEUser.Text))
+            if (cbUserPPPoE.Checked && string.IsNullOrEmpty(tbPPPoEUser.Text))
             {
                 tbPPPoEUser.Focus();
                 MsgBox msgTip = new MsgBox(@"用户名不能为空", MsgBox.FormType.OK);
                 msgTip.ShowDialog();
                 return;
             }
-            if (string.IsNullOrEmpty(tbPPPoEPassword.Text))
+            if (cbUserPPPoE.Checked && string.IsNullOrEmpty(tbPPPoEPassword.Text))
             {
                 tbPPPoEPassword.Focus();
                 MsgBox msgTip = new MsgBox(@"密码不能为空", MsgBox.FormType.OK);
@@ -110,7 +110,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 return;
             }
 
-            if (tbPPPoEPassword.Text != tbPPPoEConfirmPassword.Text)
+            if (cbUserPPPoE.Checked && tbPPPoEPassword.Text != tbPPPoEConfirmPassword.Text)
             {
                 MsgBox msgTip = new MsgBox(@"前后输入的密码不一致", MsgBox.FormType.OK);
                 msgTip.ShowDialog();
