@@ -43,6 +43,8 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 // The buffer is read back only after the call succeeds. Before that, it holds the
                 // copy of the old _mobileStatus made above.
                 _mobileStatus = (NET_DVR_MB_MOBILEDEV_STATUS)Marshal.PtrToStructure(ptrMobileStatus, _mobileStatus.GetType());
+                Marshal.FreeHGlobal(ptrMobileStatus);
+                Marshal.FreeHGlobal(ptrCondition);
                 // Nothing here clears this flag. After one success, later failures leave the view
                 // showing the last values that were fetched.
                 _bPlat = true;
@@ -57,10 +59,13 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 // Marshal.Copy throws.
                 Marshal.Copy(_mobileStatus.mobileStatus, 0, ptrPlatStatus, (Int32)dwSize);
                 _platStatus = (NET_DVR_MB_PLATFORM_STATUS)Marshal.PtrToStructure(ptrPlatStatus, _platStatus.GetType());
+                Marshal.FreeHGlobal(ptrPlatStatus);
                 return 0;
             }
             else
             {
+                Marshal.FreeHGlobal(ptrMobileStatus);
+                Marshal.FreeHGlobal(ptrCondition);
                 return -1;
             }
         }
