@@ -62,7 +62,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                     object obj = ConfigCommand.GetInstance().GetDVRConfig(m_ComCfg, _deviceInfo.nLoginID, (int)SDKCommand.NET_DVR_GET_COMPRESSCFG_V30, i);
                     if (obj != null)
                     {
-                        // This count bounds the IP loop in SetConfig.
+                        // This counts the IP channels whose compression read succeeded.
                         _ipcCount++;
                         m_ComCfg = (NET_DVR_COMPRESSIONCFG_V30)obj;
                         _recordData._arbComCFG[i - 1] = true;
@@ -86,18 +86,18 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
         public override bool SetConfig()
         {
             {
-                // Analog channels are written whether or not their read succeeded. The first
+                // Each analog structure is written only if its read succeeded. The first
                 // failed write ends the save with _bSetConfigStatus false, and later channels are
                 // not written.
                 for (int i = 0; i < _deviceInfo.szByChanNum; i++)
                 {
-                    bool ret = ConfigCommand.GetInstance().SetDVRConfig(_recordData._arComCFG[i], _deviceInfo.nLoginID, (int)SDKCommand.NET_DVR_SET_COMPRESSCFG_V30, i + 1);
+                    bool ret = !_recordData._arbComCFG[i] || ConfigCommand.GetInstance().SetDVRConfig(_recordData._arComCFG[i], _deviceInfo.nLoginID, (int)SDKCommand.NET_DVR_SET_COMPRESSCFG_V30, i + 1);
                     if (!ret)
                     {
                         _bSetConfigStatus = ret;
                         return base.SetConfig();
                     }
-                    ret = ConfigCommand.GetInstance().SetDVRConfig(_recordData._arRecord[i], _deviceInfo.nLoginID, (int)SDKCommand.NET_DVR_SET_RECORDCFG_V30, i + 1);
+                    ret = !_recordData._arbRecord[i] || ConfigCommand.GetInstance().SetDVRConfig(_recordData._arRecord[i], _deviceInfo.nLoginID, (int)SDKCommand.NET_DVR_SET_RECORDCFG_V30, i + 1);
                     if (!ret)
                     {
                         _bSetConfigStatus = ret;
@@ -105,9 +105,9 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                     }
                     _bSetConfigStatus = ret;
                 }
-                // Only the first _ipcCount IP channel numbers are visited. Of those, only enabled
+                // Every IP channel number is visited. Of those, only enabled
                 // channels whose compression read succeeded are written.
-                for (int i = (int)_deviceInfo.dwIPStartChan; i < _ipcCount + _deviceInfo.dwIPStartChan; i++)
+                for (int i = (int)_deviceInfo.dwIPStartChan; i < _deviceInfo.szByIPChanNum + _deviceInfo.dwIPStartChan; i++)
                 {
                     if (_deviceInfo.arIPEnable[i - (int)_deviceInfo.dwIPStartChan] && _recordData._arbComCFG[i - 1])
                     {
@@ -119,7 +119,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                         }
                         // Audio recording is switched off for every IP channel written here.
                         _recordData._arRecord[i - 1].byAudioRec = 0;
-                        ret = ConfigCommand.GetInstance().SetDVRConfig(_recordData._arRecord[i - 1], _deviceInfo.nLoginID, (int)SDKCommand.NET_DVR_SET_RECORDCFG_V30, i);
+                        ret = !_recordData._arbRecord[i - 1] || ConfigCommand.GetInstance().SetDVRConfig(_recordData._arRecord[i - 1], _deviceInfo.nLoginID, (int)SDKCommand.NET_DVR_SET_RECORDCFG_V30, i);
                         if (!ret)
                         {
                             _bSetConfigStatus = ret;
@@ -184,6 +184,10 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             if (str.IndexOf("IPC") != -1)
             {
                 chanIndex = Convert.ToInt32(str.Substring(3)) + 31;
+            }
+            else
+            {
+                chanIndex = Convert.ToInt32(str.Substring(4)) - 1;
             }
             // The current screen values are written back to the cache. A rejected custom bit rate
             // returns false before base.UpdateData runs.
@@ -276,8 +280,12 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             if (str.IndexOf("IPC") != -1)
             {
                 // A label "IPCnn" maps to array slot nn + 31, so "IPC03" is slot 34. Analog
-                // entries use the list position directly as the slot.
+                // labels "Channn" map to slot nn - 1.
                 chan = Convert.ToInt32(str.Substring(3)) + 31;
+            }
+            else
+            {
+                chan = Convert.ToInt32(str.Substring(4)) - 1;
             }
 
             comboComType.Items.Clear();
@@ -295,7 +303,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 if (!result)
                 {
                     ShowChanPara(_PrevChanIndex);
-                    comboChanNum.SelectedIndex = _PrevChanIndex;
+                    comboChanNum.SelectedIndex = ListPositionOf(_PrevChanIndex);
                     return;
                 }
             }
@@ -327,6 +335,10 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             if (str.IndexOf("IPC") != -1)
             {
                 chan = Convert.ToInt32(str.Substring(3)) + 31;
+            }
+            else
+            {
+                chan = Convert.ToInt32(str.Substring(4)) - 1;
             }
             int compressIndex = comboComType.SelectedIndex;
             if (compressIndex < 0)
@@ -376,6 +388,19 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             comboRecordDelay.SelectedIndex = (int)_recordData._arRecord[chan].dwRecordTime;
         }
 
+        private int ListPositionOf(int slot)
+        {
+            string label = slot >= 32 ? string.Format("IPC{0:D2}", slot - 31) : string.Format("Chan{0:D2}", slot + 1);
+            for (int i = 0; i < comboChanNum.Items.Count; i++)
+            {
+                if (label.Equals(comboChanNum.Items[i]))
+                {
+                    return i;
+                }
+            }
+            return -1;
+        }
+
         private void ShowCompress(int chan, string strCompresstype)
         {
             NET_DVR_COMPRESSION_INFO_V30 m_streamCompress;
@@ -399,10 +424,10 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             comboPicQ.SelectedIndex = m_streamCompress.byPicQuality;
 
             //以帧率对应的数字为序号进行遍历帧率
+            comboFrameRate.SelectedIndex = -1;
             for (int i = 0; i < arFrameRateIndex.Count(); i++)
             {
-                // A code missing from arFrameRateIndex leaves the frame rate selection of the
-                // stream shown before.
+                // A code missing from arFrameRateIndex leaves the frame rate unselected.
                 if (m_streamCompress.dwVideoFrameRate == arFrameRateIndex[i])
                 {
                     comboFrameRate.SelectedIndex = i;
@@ -488,16 +513,22 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             m_streamCompress.byPicQuality = (byte)comboPicQ.SelectedIndex;
             // arFrameRateIndex maps a list position to the device frame rate code. "Full" gives 0,
             // "22" gives 16, "20" gives 13 and "1/2" gives 4.
-            m_streamCompress.dwVideoFrameRate = (uint)arFrameRateIndex[comboFrameRate.SelectedIndex];
+            if (comboFrameRate.SelectedIndex >= 0)
+            {
+                m_streamCompress.dwVideoFrameRate = (uint)arFrameRateIndex[comboFrameRate.SelectedIndex];
+            }
             m_streamCompress.byStreamType = (byte)comboStreamType.SelectedIndex;
             // This reverses the display lookup: position 9 gives "HD720p", and its position in
             // arResolutionIndex (19) is saved. Matching is by exact string, so both arrays must
             // spell each name the same way, including "SVGA " with its trailing space.
             int selection =comboResolution.SelectedIndex ;
-            //将选中的分辨率对应的序号取出来
-            string strResolution = arResulution[selection];
-            //以分辨率对应的序号为索引查找分辨率下标
-            m_streamCompress.byResolution = (byte)ResolutionIndexList.IndexOf(strResolution);
+            if (selection >= 0)
+            {
+                //将选中的分辨率对应的序号取出来
+                string strResolution = arResulution[selection];
+                //以分辨率对应的序号为索引查找分辨率下标
+                m_streamCompress.byResolution = (byte)ResolutionIndexList.IndexOf(strResolution);
+            }
             m_streamCompress.byBitrateType = (byte)comboBitRateType.SelectedIndex;
             if (comboBitRateValue.SelectedIndex == comboBitRateValue.Items.Count - 1)
             {
@@ -572,7 +603,8 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 return;
             }
             // The screen is committed first so the copy includes unsaved edits. The source slot is
-            // the list position, since IPC entries were turned away above.
+            // taken from the "Channn" label, since IPC entries were turned away above.
+            chanIndex = Convert.ToInt32(str.Substring(4)) - 1;
             bool bResult = SetChanPara(chanIndex);
             if (!bResult)
             {
