@@ -144,7 +144,13 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 lbChan.Visible = true;
                 // The table is rebuilt on every update, so old rows are removed first to keep
                 // controls from stacking up.
+                Control[] oldControls = new Control[tableLayoutPanelChannel.Controls.Count];
+                tableLayoutPanelChannel.Controls.CopyTo(oldControls, 0);
                 tableLayoutPanelChannel.Controls.Clear();
+                foreach (Control oldControl in oldControls)
+                {
+                    oldControl.Dispose();
+                }
                 tableLayoutPanelChannel.RowStyles.Clear();
                 tableLayoutPanelChannel.RowCount = _deviceInfo.szByChanNum;
                 // Channel numbers start at szByStartChan while struChanStatic starts at zero,
