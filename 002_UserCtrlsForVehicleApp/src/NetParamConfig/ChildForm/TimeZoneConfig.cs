@@ -175,7 +175,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             {
                 // Months are checked before any field is written, so a rejected edit leaves the
                 // structure untouched and base.UpdateData is skipped.
-                if (this.comboBoxStartM.SelectedIndex == this.comboBoxEndM.SelectedIndex)
+                if (this.cbUseDST.Checked && this.comboBoxStartM.SelectedIndex == this.comboBoxEndM.SelectedIndex)
                 {
                     MsgBox msgBox = new MsgBox(StringSrc.GetInstance().FindSourceString("SameMonth"), MsgBox.FormType.OK);
                     msgBox.ShowDialog();
