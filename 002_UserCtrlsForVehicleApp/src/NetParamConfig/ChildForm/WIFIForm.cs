@@ -645,6 +645,10 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
         /// </summary>
         public NET_DVR_WIFI_CFG GetWIFI()
         {
+            if (_bWIFICFG)
+            {
+                SetWIFIConfig();
+            }
             return _wifiCFG;
         }
         #endregion
@@ -777,6 +781,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
         /// </summary>
         private void WIFIForm_Load(object sender, EventArgs e)
         {
+            InitLB();
             ShowWIFIConfig();
         }
 
