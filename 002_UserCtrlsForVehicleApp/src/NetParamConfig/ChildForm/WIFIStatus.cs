@@ -44,10 +44,12 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             // Each size passed here must match its buffer's allocation, or the SDK could read or
             // write past it.
             bRet = HCNetSDK.NET_DVR_GetDeviceStatus(_deviceInfo.nLoginID, 1147, 0, ptrStatusType, (uint)Marshal.SizeOf(nType), IntPtr.Zero, ptrMobileStatus, (uint)Marshal.SizeOf(tempObj_MobileStatus));
+            Marshal.FreeHGlobal(ptrStatusType);
 
             if (bRet)
             {
                 tempObj_MobileStatus = Marshal.PtrToStructure(ptrMobileStatus, tempObj_MobileStatus.GetType());
+                Marshal.FreeHGlobal(ptrMobileStatus);
                 _mobileStatus = (NET_DVR_MB_MOBILEDEV_STATUS)tempObj_MobileStatus;
                 _bWIFIStatus = true;
                 // The wifi fields come back as a raw byte array inside the mobile status. They are
@@ -59,11 +61,13 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 // The byte array must hold at least nLen bytes, or Marshal.Copy throws.
                 Marshal.Copy(_mobileStatus.mobileStatus, 0, ptrWifiStatus, nLen);
                 tempObj_WifiStatus = Marshal.PtrToStructure(ptrWifiStatus, tempObj_WifiStatus.GetType());
+                Marshal.FreeHGlobal(ptrWifiStatus);
                 _wifiStatus = (NET_DVR_MB_WIFI_STATUS)tempObj_WifiStatus;
                 return 0;
             }
             else
             {
+                Marshal.FreeHGlobal(ptrMobileStatus);
                 return -1;
             }
         }
