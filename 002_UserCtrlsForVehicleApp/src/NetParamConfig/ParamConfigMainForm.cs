@@ -31,7 +31,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig
         /// </summary>
         private bool _bSaveAll = false;
         /// <summary>
-        /// False until the load worker completes. Every user action checks it first, so nothing can
+        /// False until the load worker completes successfully. Every user action checks it first, so nothing can
         /// save, import or export half-loaded sections.
         /// </summary>
         private bool _bGetAll = false;
@@ -423,7 +423,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig
         {
             // Closing is ignored until loading finishes and while a save-all is running, so
             // neither worker is left running on a disposed form.
-            if (!this._bGetAll)
+            if (!this._bGetAll && this.backgroundGetConfig.IsBusy)
             {
                 return;
             }
@@ -652,11 +652,11 @@ namespace UserCtrlsForVehicleApp.NetParamConfig
 
         private void backgroundGetConfig_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
-            // This is set even when the load failed, so after LoadFail the buttons and tabs
-            // respond, but the views were never filled from the device.
-            this._bGetAll = true;
+            // This is set only when the load succeeded, so after LoadFail the buttons and tabs
+            // stay inactive, since the views were never filled from the device.
             if (this._bGetConfig)
             {
+                this._bGetAll = true;
                 this.EndLoadTitle();
                 this.UpdateView();
                 // The basic section is the one on screen right after loading, so its status is
