@@ -95,7 +95,9 @@ namespace UserCtrlsForVehicleApp.NetParamConfig
 
         public override void UpdateView()
         {
+            _PrevUserIndex = -1;
             comboUser.SelectedIndex = 0;
+            _PrevUserIndex = 0;
             ShowUser(0);
             base.UpdateView();
         }
@@ -258,7 +260,10 @@ namespace UserCtrlsForVehicleApp.NetParamConfig
 
             // An unselected list gives -1, and (byte)-1 is 255 (0xff), the value ShowUser shows as
             // index 0 with the list disabled.
-            _userData._struUser.struUser[nUser].byPriority = (byte)comboPriority.SelectedIndex;
+            if (_userData._struUser.struUser[nUser].byPriority != 0xff)
+            {
+                _userData._struUser.struUser[nUser].byPriority = (byte)comboPriority.SelectedIndex;
+            }
         }
 
         protected override void Dispose(bool disposing)
