@@ -296,8 +296,9 @@ namespace UserCtrlsForVehicleApp
             //如果没有文件，给出提示
             if (FilePathList.Count == 0)
             {
-                // With no files the method returns before it touches _FileArray or the playback
-                // instance, so both keep what they held before.
+                // With no files the method clears _FileArray and returns before it touches the
+                // playback instance, so that keeps what it held before.
+                _FileArray = null;
                 MsgBox msgTip = new MsgBox(StringSrc.GetInstance().FindSourceString("No Disk File Found"), MsgBox.FormType.OK);
                 msgTip.ShowDialog();
                 return; 
@@ -559,6 +560,9 @@ namespace UserCtrlsForVehicleApp
             _logTimeList.Clear();
             _alarmList.Clear();
 
+            _alarmLogList.Clear();
+            _alarmTimeList.Clear();
+
             //搜索录像机日志
             NET_DVR_TIME StartTime = TimeFormat.DateTimeToNETDVRTime(_startTime);
             NET_DVR_TIME StopTime = TimeFormat.DateTimeToNETDVRTime(_stopTime);
@@ -596,6 +600,14 @@ namespace UserCtrlsForVehicleApp
 
                         //添加新的报警信息到日志
                         _alarmList.Add(stFind.dwMinorType);
+
+                        uint minor = stFind.dwMinorType;
+                        _alarmLogList.Add(new string[] { strTime, (minor > 0 && minor < arAlarm.Length) ? StringSrc.GetInstance().FindSourceString(arAlarm[minor]) : string.Format("0x{0:x}", minor) });
+                        DateTime time = DateTime.MinValue;
+                        if (DateTime.TryParse(strTime, out time))
+                        {
+                            _alarmTimeList.Add(time);
+                        }
                     }
 
                     if (position == NET_DVR_FILE_NOFIND
