@@ -82,15 +82,15 @@ namespace UserCtrlsForVehicleApp.PublicCtrls
         private void DrawTextEx(Graphics gra, String strText)
         {
             Font textFont = new Font("微软雅黑", 9, FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            // Offsets include Location although the Graphics is the control's own, so the text
-            // moves with the control's position inside its parent.
-            gra.DrawString(strText, textFont, Brushes.Black, new Point(this.Location.X + 2, this.Location.Y + 2));
+            // Offsets are relative to the control's own Graphics, so the text
+            // stays at the control's top-left corner wherever it sits in its parent.
+            gra.DrawString(strText, textFont, Brushes.Black, new Point(2, 2));
             Pen p = Pens.DarkGray;
             if (bComboType)
             {
                 // The separator and arrow use fixed coordinates, so the control must be about 210
                 // pixels wide for them to show.
-                gra.DrawLine(p, new Point(this.Location.X + 190, this.Location.Y + 4), new Point(this.Location.X + 190, this.Location.Y + 18));
+                gra.DrawLine(p, new Point(190, 4), new Point(190, 18));
                 gra.DrawImage(down_arrowImage, new Point(195, 10));
             }
             else
