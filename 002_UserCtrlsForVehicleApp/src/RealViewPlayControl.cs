@@ -212,7 +212,7 @@ namespace UserCtrlsForVehicleApp
         public event EventHandler SnapShotEvent;
         private void picBoxSnapshot_Click(object sender, EventArgs e)
         {
-            if (SnapShotEvent != null)
+            if (SnapShotEvent != null && this.picBoxSnapshot.Enabled)
             {
                 SnapShotEvent(sender, e);
             }
