@@ -374,6 +374,7 @@ namespace UserCtrlsForVehicleApp
             {
                 uint nErrorNum = PlayM4SDK.PlayM4_GetLastError(nPort);
                 // Unlike ParaseFileInfoByFileName, a file that PlayM4 cannot open is skipped here.
+                PlayM4SDK.PlayM4_FreePort(nPort);
                 return false;
             }
 
@@ -1198,8 +1199,12 @@ namespace UserCtrlsForVehicleApp
                     {
                         // Code 1000 means a file record was filled in. Codes 1001 (no file) and
                         // 1003 (no more files) end the search, and 1004 (search exception) ends it
-                        // too. Any other code, such as 1002 (still searching), falls through and
-                        // asks again.
+                        // too, as does a negative code (call failed). Any other code, such as 1002
+                        // (still searching), falls through and asks again.
+                        if (flag < 0)
+                        {
+                            break;
+                        }
                         if (flag == 1000)
                         {
                             FILE_INFO stFileInfo = new FILE_INFO();
@@ -1259,6 +1264,10 @@ namespace UserCtrlsForVehicleApp
                     {
                         // Same result codes as the analog loop. Only 1000 adds a record, and 1001,
                         // 1003 and 1004 end this channel.
+                        if (flag < 0)
+                        {
+                            break;
+                        }
                         if (flag == 1000)
                         {
                             FILE_INFO stFileInfo = new FILE_INFO();
@@ -1356,6 +1365,10 @@ namespace UserCtrlsForVehicleApp
                     {
                         // Same result codes as in ReadFileFromNet. Only 1000 adds a record, and
                         // 1001, 1003 and 1004 end this channel.
+                        if (flag < 0)
+                        {
+                            break;
+                        }
                         if (flag == 1000)
                         {
                             
@@ -1430,6 +1443,10 @@ namespace UserCtrlsForVehicleApp
                     {
                         // Same result codes as the record searches, but only the picture file name
                         // is kept.
+                        if (flag < 0)
+                        {
+                            break;
+                        }
                         if (flag == 1000)
                         {
                             // Only file names are kept, appended channel by channel in analog
