@@ -130,8 +130,9 @@ namespace UserCtrlsForVehicleApp
             BufferedGraphicsContext bufferContext = BufferedGraphicsManager.Current;
             // The dial is drawn into an off-screen buffer over CreateGraphics, then rendered in
             // one step. Paint uses the same path and never touches e.Graphics.
+            Graphics gTarget = CreateGraphics();
             BufferedGraphics bufferGraphics = bufferContext.Allocate(
-                CreateGraphics(),
+                gTarget,
                 DisplayRectangle);
             Graphics g = bufferGraphics.Graphics;
 
@@ -153,8 +154,11 @@ namespace UserCtrlsForVehicleApp
             //指针显示的范围
             Point ptDestPos = new Point(xValue, yValue);
 
-            Bitmap bm = new Bitmap(Properties.Resources.RevMeter);
+            Bitmap bmRes = Properties.Resources.RevMeter;
+            Bitmap bm = new Bitmap(bmRes);
             bufferGraphics.Graphics.DrawImage(bm, 0,0);
+            bm.Dispose();
+            bmRes.Dispose();
 
             //画指针
             Pen pen = new Pen(Color.Red, FINGER_WIDTH);
@@ -163,6 +167,7 @@ namespace UserCtrlsForVehicleApp
             bufferGraphics.Render();
 
             bufferGraphics.Dispose();
+            gTarget.Dispose();
         }
 
         /// <summary>
