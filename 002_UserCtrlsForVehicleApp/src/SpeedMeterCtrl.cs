@@ -88,7 +88,8 @@ namespace UserCtrlsForVehicleApp {
 			BufferedGraphicsContext currentContext  = BufferedGraphicsManager.Current;
 			// Uses CreateGraphics so it can draw outside Paint, as during a sweep; the buffer
 			// shows dial and needle at once.
-			BufferedGraphics myBuffer  = currentContext.Allocate(CreateGraphics(), DisplayRectangle);
+			Graphics screen = CreateGraphics();
+			BufferedGraphics myBuffer  = currentContext.Allocate(screen, DisplayRectangle);
 			Graphics g = myBuffer.Graphics;
 
 			Point centerPosition = new Point(SpeedMeterCtrl.CENTER_X_POS, SpeedMeterCtrl.CENTER_Y_POS);
@@ -105,8 +106,11 @@ namespace UserCtrlsForVehicleApp {
 			int adj = SpeedMeterCtrl.CENTER_Y_POS - (int)factor1;
 			Point endPosition = new Point(opp, adj);
 
-			Bitmap bitMeter  = new Bitmap((Image)Properties.Resources.SpeedMeter);
+			Image resMeter = (Image)Properties.Resources.SpeedMeter;
+			Bitmap bitMeter  = new Bitmap(resMeter);
 			g.DrawImage(bitMeter, 0, 0);
+			bitMeter.Dispose();
+			resMeter.Dispose();
 
 			Pen pen = new Pen(Color.Red, SpeedMeterCtrl.FINGER_WIDTH);
 			g.DrawLine(pen, centerPosition, endPosition);
@@ -114,6 +118,7 @@ namespace UserCtrlsForVehicleApp {
 			
 			myBuffer.Render();
 			myBuffer.Dispose();
+			screen.Dispose();
 		}
 		
 		private void SetSpeedValue(uint uMPHSpeed)
