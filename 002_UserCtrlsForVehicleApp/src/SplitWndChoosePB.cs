@@ -139,7 +139,7 @@ namespace UserCtrlsForVehicleApp
             // 
             // picBox_12View
             // 
-            this.picBox_12View.Image = global::UserCtrlsForVehicleApp.Properties.Resources.Cut_3_9;
+            this.picBox_12View.Image = global::UserCtrlsForVehicleApp.Properties.Resources.Cut_4_12;
             this.picBox_12View.Location = new System.Drawing.Point(170, 8);
             this.picBox_12View.Margin = new System.Windows.Forms.Padding(0);
             this.picBox_12View.Name = "picBox_12View";
