@@ -55,6 +55,10 @@ namespace UserCtrlsForVehicleApp
                 {
                     FullScreen();
                 }
+                else if (m_bIsFullScreen && _Parent != null)
+                {
+                    ExitEvent(this, EventArgs.Empty);
+                }
                 // The flag is set only after FullScreen returns, so ExitEvent or ControlKeyUp
                 // fired while it runs return early and do not restore.
                 m_bIsFullScreen = value;
