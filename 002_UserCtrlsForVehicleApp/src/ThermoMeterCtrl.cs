@@ -98,7 +98,8 @@ namespace UserCtrlsForVehicleApp
             BufferedGraphicsContext currentContext = BufferedGraphicsManager.Current;
             // Draws through an off-screen buffer so the cleared background, image and needle
             // appear together.
-            BufferedGraphics myBuffer = currentContext.Allocate(CreateGraphics(), this.DisplayRectangle);
+            Graphics targetGraphics = CreateGraphics();
+            BufferedGraphics myBuffer = currentContext.Allocate(targetGraphics, this.DisplayRectangle);
 
             Graphics g = myBuffer.Graphics;
 
@@ -107,8 +108,11 @@ namespace UserCtrlsForVehicleApp
             Point startPoint = new Point(START_X_POS, START_Y_POS);
             Point endPoint = new Point(m_iFingerXEndPos, START_Y_POS);
 
-            Bitmap img = new Bitmap(Resources.thermometer);
-            g.DrawImage(img, 0, 0);
+            using (Bitmap src = Resources.thermometer)
+            using (Bitmap img = new Bitmap(src))
+            {
+                g.DrawImage(img, 0, 0);
+            }
 
             Pen pen = new Pen(Color.Red, FINGER_WIDTH);
             g.DrawLine(pen, startPoint, endPoint);
@@ -116,6 +120,7 @@ namespace UserCtrlsForVehicleApp
 
             myBuffer.Render();
             myBuffer.Dispose();
+            targetGraphics.Dispose();
 
             if (!m_bEnable)
             {
