@@ -124,13 +124,13 @@ namespace UserCtrlsForVehicleApp
                 if ((value >= this.m_uMinValue) && (value <= this.m_uMaxValue))
                 {
                     this.m_uCurValue = value;
-                    // Top of range maps to Y = 10 and bottom to 10 plus the axis height, so higher
-                    // values sit higher. With the designer sizes (0–100, axis 120), 50 gives 50
-                    // percent, offset 60, Y = 70. The subtraction cannot wrap because value is at
-                    // least the minimum.
+                    // Top of range maps to Y = 10 and bottom to 10 plus the drag range (130 minus the
+                    // handle width), so higher values sit higher. With the designer sizes (0–100,
+                    // 16 px handle), 50 gives 50 percent, offset 57, Y = 67. The subtraction cannot
+                    // wrap because value is at least the minimum.
                     float num = ((this.m_uCurValue - this.m_uMinValue) * 100f) / (this.m_uMaxValue - this.m_uMinValue);
                     int num2 = 100 - ((int)num);
-                    int num3 = (int)((num2 / 100f) * this.picBoxAxis.Height);
+                    int num3 = (int)((num2 / 100f) * (130 - this.picBoxMove.Width));
                     Point point = new Point(12, 10);
                     point.Y = point.Y + num3;
                     this.picBoxMove.Location = point;
