@@ -40,11 +40,12 @@ namespace UserCtrlsForVehicleApp
         {
             // With no border, this outer size equals the designer's 40x140 client size.
             Size = new Size(WIDTH, HEIGHT);
+            uint current = verticalTrackBarEx.CurrentValue;
             verticalTrackBarEx.MinValue = 0;
             verticalTrackBarEx.MaxValue = 100;
             // Load runs before the first display, so any value set through CurrentPrecent before
-            // then is replaced by 50.
-            verticalTrackBarEx.CurrentValue = 50;
+            // then is kept; otherwise the designer default of 50 stays.
+            verticalTrackBarEx.CurrentValue = current;
         }
 
         protected virtual void SoundValueChange(uint uCurrentValue)
