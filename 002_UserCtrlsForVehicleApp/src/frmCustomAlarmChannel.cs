@@ -273,14 +273,14 @@ namespace UserCtrlsForVehicleApp
 
             // Each name is checked only against the names before it and is then added to the list.
             // So of two equal names, the later box gets the message and focus; for example, "Door"
-            // in txt03 and txt07 focuses txt07. Every box takes part, whether its channel is
-            // checked or not.
+            // in txt03 and txt07 focuses txt07. Every box with a non-blank name takes part,
+            // whether its channel is checked or not.
             List<string> alarmNameList = new List<string>();
             #region 判断报警名称不能相同
             alarmNameList.Add(this.txt01.Text.Trim());
             // List.IndexOf uses string equality, which is exact and case-sensitive on the trimmed
             // text. "Door" and "door" are not treated as repeats.
-            if (alarmNameList.IndexOf(this.txt02.Text.Trim()) != -1)
+            if (this.txt02.Text.Trim().Length > 0 && alarmNameList.IndexOf(this.txt02.Text.Trim()) != -1)
             {
                 MsgBox msgbox = new MsgBox(StringSrc.GetInstance().FindSourceString("msgAlarmNameRepeated"), MsgBox.FormType.OK);
                 msgbox.ShowDialog();
@@ -288,7 +288,7 @@ namespace UserCtrlsForVehicleApp
                 return;
             }
             alarmNameList.Add(this.txt02.Text.Trim());
-            if (alarmNameList.IndexOf(this.txt03.Text.Trim()) != -1)
+            if (this.txt03.Text.Trim().Length > 0 && alarmNameList.IndexOf(this.txt03.Text.Trim()) != -1)
             {
                 MsgBox msgbox = new MsgBox(StringSrc.GetInstance().FindSourceString("msgAlarmNameRepeated"), MsgBox.FormType.OK);
                 msgbox.ShowDialog();
@@ -296,7 +296,7 @@ namespace UserCtrlsForVehicleApp
                 return;
             }
             alarmNameList.Add(this.txt03.Text.Trim());
-            if (alarmNameList.IndexOf(this.txt04.Text.Trim()) != -1)
+            if (this.txt04.Text.Trim().Length > 0 && alarmNameList.IndexOf(this.txt04.Text.Trim()) != -1)
             {
                 MsgBox msgbox = new MsgBox(StringSrc.GetInstance().FindSourceString("msgAlarmNameRepeated"), MsgBox.FormType.OK);
                 msgbox.ShowDialog();
@@ -304,7 +304,7 @@ namespace UserCtrlsForVehicleApp
                 return;
             }
             alarmNameList.Add(this.txt04.Text.Trim());
-            if (alarmNameList.IndexOf(this.txt05.Text.Trim()) != -1)
+            if (this.txt05.Text.Trim().Length > 0 && alarmNameList.IndexOf(this.txt05.Text.Trim()) != -1)
             {
                 MsgBox msgbox = new MsgBox(StringSrc.GetInstance().FindSourceString("msgAlarmNameRepeated"), MsgBox.FormType.OK);
                 msgbox.ShowDialog();
@@ -312,7 +312,7 @@ namespace UserCtrlsForVehicleApp
                 return;
             }
             alarmNameList.Add(this.txt05.Text.Trim());
-            if (alarmNameList.IndexOf(this.txt06.Text.Trim()) != -1)
+            if (this.txt06.Text.Trim().Length > 0 && alarmNameList.IndexOf(this.txt06.Text.Trim()) != -1)
             {
                 MsgBox msgbox = new MsgBox(StringSrc.GetInstance().FindSourceString("msgAlarmNameRepeated"), MsgBox.FormType.OK);
                 msgbox.ShowDialog();
@@ -320,7 +320,7 @@ namespace UserCtrlsForVehicleApp
                 return;
             }
             alarmNameList.Add(this.txt06.Text.Trim());
-            if (alarmNameList.IndexOf(this.txt07.Text.Trim()) != -1)
+            if (this.txt07.Text.Trim().Length > 0 && alarmNameList.IndexOf(this.txt07.Text.Trim()) != -1)
             {
                 MsgBox msgbox = new MsgBox(StringSrc.GetInstance().FindSourceString("msgAlarmNameRepeated"), MsgBox.FormType.OK);
                 msgbox.ShowDialog();
@@ -328,7 +328,7 @@ namespace UserCtrlsForVehicleApp
                 return;
             }
             alarmNameList.Add(this.txt07.Text.Trim());
-            if (alarmNameList.IndexOf(this.txt08.Text.Trim()) != -1)
+            if (this.txt08.Text.Trim().Length > 0 && alarmNameList.IndexOf(this.txt08.Text.Trim()) != -1)
             {
                 MsgBox msgbox = new MsgBox(StringSrc.GetInstance().FindSourceString("msgAlarmNameRepeated"), MsgBox.FormType.OK);
                 msgbox.ShowDialog();
@@ -336,7 +336,7 @@ namespace UserCtrlsForVehicleApp
                 return;
             }
             alarmNameList.Add(this.txt08.Text.Trim());
-            if (alarmNameList.IndexOf(this.txt09.Text.Trim()) != -1)
+            if (this.txt09.Text.Trim().Length > 0 && alarmNameList.IndexOf(this.txt09.Text.Trim()) != -1)
             {
                 MsgBox msgbox = new MsgBox(StringSrc.GetInstance().FindSourceString("msgAlarmNameRepeated"), MsgBox.FormType.OK);
                 msgbox.ShowDialog();
@@ -344,7 +344,7 @@ namespace UserCtrlsForVehicleApp
                 return;
             }
             alarmNameList.Add(this.txt09.Text.Trim());
-            if (alarmNameList.IndexOf(this.txt10.Text.Trim()) != -1)
+            if (this.txt10.Text.Trim().Length > 0 && alarmNameList.IndexOf(this.txt10.Text.Trim()) != -1)
             {
                 MsgBox msgbox = new MsgBox(StringSrc.GetInstance().FindSourceString("msgAlarmNameRepeated"), MsgBox.FormType.OK);
                 msgbox.ShowDialog();
@@ -352,7 +352,7 @@ namespace UserCtrlsForVehicleApp
                 return;
             }
             alarmNameList.Add(this.txt10.Text.Trim());
-            if (alarmNameList.IndexOf(this.txt11.Text.Trim()) != -1)
+            if (this.txt11.Text.Trim().Length > 0 && alarmNameList.IndexOf(this.txt11.Text.Trim()) != -1)
             {
                 MsgBox msgbox = new MsgBox(StringSrc.GetInstance().FindSourceString("msgAlarmNameRepeated"), MsgBox.FormType.OK);
                 msgbox.ShowDialog();
@@ -360,7 +360,7 @@ namespace UserCtrlsForVehicleApp
                 return;
             }
             alarmNameList.Add(this.txt11.Text.Trim());
-            if (alarmNameList.IndexOf(this.txt12.Text.Trim()) != -1)
+            if (this.txt12.Text.Trim().Length > 0 && alarmNameList.IndexOf(this.txt12.Text.Trim()) != -1)
             {
                 MsgBox msgbox = new MsgBox(StringSrc.GetInstance().FindSourceString("msgAlarmNameRepeated"), MsgBox.FormType.OK);
                 msgbox.ShowDialog();
@@ -368,7 +368,7 @@ namespace UserCtrlsForVehicleApp
                 return;
             }
             alarmNameList.Add(this.txt12.Text.Trim());
-            if (alarmNameList.IndexOf(this.txt13.Text.Trim()) != -1)
+            if (this.txt13.Text.Trim().Length > 0 && alarmNameList.IndexOf(this.txt13.Text.Trim()) != -1)
             {
                 MsgBox msgbox = new MsgBox(StringSrc.GetInstance().FindSourceString("msgAlarmNameRepeated"), MsgBox.FormType.OK);
                 msgbox.ShowDialog();
@@ -376,7 +376,7 @@ namespace UserCtrlsForVehicleApp
                 return;
             }
             alarmNameList.Add(this.txt13.Text.Trim());
-            if (alarmNameList.IndexOf(this.txt14.Text.Trim()) != -1)
+            if (this.txt14.Text.Trim().Length > 0 && alarmNameList.IndexOf(this.txt14.Text.Trim()) != -1)
             {
                 MsgBox msgbox = new MsgBox(StringSrc.GetInstance().FindSourceString("msgAlarmNameRepeated"), MsgBox.FormType.OK);
                 msgbox.ShowDialog();
@@ -384,7 +384,7 @@ namespace UserCtrlsForVehicleApp
                 return;
             }
             alarmNameList.Add(this.txt14.Text.Trim());
-            if (alarmNameList.IndexOf(this.txt15.Text.Trim()) != -1)
+            if (this.txt15.Text.Trim().Length > 0 && alarmNameList.IndexOf(this.txt15.Text.Trim()) != -1)
             {
                 MsgBox msgbox = new MsgBox(StringSrc.GetInstance().FindSourceString("msgAlarmNameRepeated"), MsgBox.FormType.OK);
                 msgbox.ShowDialog();
@@ -392,7 +392,7 @@ namespace UserCtrlsForVehicleApp
                 return;
             }
             alarmNameList.Add(this.txt15.Text.Trim());
-            if (alarmNameList.IndexOf(this.txt16.Text.Trim()) != -1)
+            if (this.txt16.Text.Trim().Length > 0 && alarmNameList.IndexOf(this.txt16.Text.Trim()) != -1)
             {
                 MsgBox msgbox = new MsgBox(StringSrc.GetInstance().FindSourceString("msgAlarmNameRepeated"), MsgBox.FormType.OK);
                 msgbox.ShowDialog();
