@@ -141,7 +141,15 @@ namespace UserCtrlsForVehicleApp.Interface
         {
             // The finalizer stops all channels and ends the worker thread. Aborting a thread from
             // a finalizer is wrapped so any exception is swallowed.
-            this.Stop();
+            for (int i = 0; i < this._MaxChan; i++)
+            {
+                if (this.m_bPlay[i])
+                {
+                    PlayM4SDK.PlayM4_Stop(this._PlayPorts[i]);
+                    PlayM4SDK.PlayM4_CloseFile(this._PlayPorts[i]);
+                    PlayM4SDK.PlayM4_FreePort(this._PlayPorts[i]);
+                }
+            }
             //原因：当前线程正在终止某个托管线程，这可能会损坏应用程序域。如果此应用程序域的函数将被不再运行的线程调用，则该问题可以减轻运行程序隔离（通过在单独的应用程序域中运行托管线程）
             try
             {
@@ -1633,10 +1641,11 @@ namespace UserCtrlsForVehicleApp.Interface
                 uint nRetSize = 0;
                 IntPtr pBuf = Marshal.AllocHGlobal((int)nSize);
                 bRet = PlayM4SDK.PlayM4_GetJPEG(_PlayPorts[iChan], pBuf, nSize, ref nRetSize);
+                byte[] buffer = new byte[bRet ? nRetSize : 0];
+                Marshal.Copy(pBuf, buffer, 0, buffer.Length);
+                Marshal.FreeHGlobal(pBuf);
                 if (bRet)
                 {
-                    byte[] buffer = new byte[nRetSize];
-                    Marshal.Copy(pBuf, buffer, 0, (int)nRetSize);
                     Image image = Image.FromStream(new MemoryStream(buffer), false);
                     DateTime lTimeTag = DateTime.Now;
                     string picPath = string.Empty;
