@@ -840,6 +840,18 @@ namespace UserCtrlsForVehicleApp.Interface
                 UInt32 uSize = 0;
                 UInt32 uChan = 0;
                 HCNetSDK.NET_DVR_PlayBackControl_V40(_PlayHandles[iChan], HCNetSDK.NET_DVR_PLAYSTART, pDest, uSize, pOutBuffer, ref uChan);
+                // A file opened while playback is fast or slow is stepped to the current speed.
+                for (int i = 0; i < Math.Abs(_PlaySpeed); i++)
+                {
+                    if (_PlaySpeed > 0)
+                    {
+                        FastPlay(iChan);
+                    }
+                    else
+                    {
+                        SlowPlay(iChan);
+                    }
+                }
 
                 if (_PlayState == PlayState.stop || _PlayState == PlayState.other)
                 {
