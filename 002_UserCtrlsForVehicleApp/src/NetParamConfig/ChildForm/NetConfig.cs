@@ -69,7 +69,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             }
 
             //设置NTP参数
-            bRet = ConfigCommand.GetInstance().SetDVRConfig(_netData._struNtpPara, _deviceInfo.nLoginID, SDKCommand.NET_DVR_SET_NTPCFG, 0);
+            bRet = !_netData._bNtpPara || ConfigCommand.GetInstance().SetDVRConfig(_netData._struNtpPara, _deviceInfo.nLoginID, SDKCommand.NET_DVR_SET_NTPCFG, 0);
             if (!bRet)
             {
                 _bSetConfigStatus = bRet;

@@ -120,7 +120,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             }
             _bSetConfigStatus = bSet;
             //CMS
-            bSet = ConfigCommand.GetInstance().SetDVRConfig(_platData._struCMS, _deviceInfo.nLoginID, SDKCommand.NET_DVR_SET_CMSPARA, 0);
+            bSet = !_platData._bCMS || ConfigCommand.GetInstance().SetDVRConfig(_platData._struCMS, _deviceInfo.nLoginID, SDKCommand.NET_DVR_SET_CMSPARA, 0);
             if (bSet == false)
             {
                 _bSetConfigStatus = bSet;

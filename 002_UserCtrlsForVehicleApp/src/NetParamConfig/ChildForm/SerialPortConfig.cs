@@ -564,7 +564,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             base._bSetConfigStatus = flag;
             for (int i = 0; i < (base._deviceInfo.szByChanNum); i++)
             {
-                flag = UserCtrlsForVehicleApp.ConfigCommand.GetInstance().SetDVRConfig(this._SerialPortData._ar485[i], base._deviceInfo.nLoginID, UserCtrlsForVehicleApp.SDK.SDKCommand.NET_DVR_SET_DECODERCFG_V30, i + 1);
+                flag = !this._SerialPortData._arB485[i] || UserCtrlsForVehicleApp.ConfigCommand.GetInstance().SetDVRConfig(this._SerialPortData._ar485[i], base._deviceInfo.nLoginID, UserCtrlsForVehicleApp.SDK.SDKCommand.NET_DVR_SET_DECODERCFG_V30, i + 1);
                 if (!flag)
                 {
                     base._bSetConfigStatus = flag;
@@ -578,7 +578,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 // arIPEnable[j].
                 if (base._deviceInfo.arIPEnable[j])
                 {
-                    flag = UserCtrlsForVehicleApp.ConfigCommand.GetInstance().SetDVRConfig(this._SerialPortData._Ip485[j], base._deviceInfo.nLoginID, UserCtrlsForVehicleApp.SDK.SDKCommand.NET_DVR_SET_DECODERCFG_V30, (j + 1) + ApplicationDefine.MAX_ANALOG_CHANNUM);
+                    flag = !this._SerialPortData._IpB485[j] || UserCtrlsForVehicleApp.ConfigCommand.GetInstance().SetDVRConfig(this._SerialPortData._Ip485[j], base._deviceInfo.nLoginID, UserCtrlsForVehicleApp.SDK.SDKCommand.NET_DVR_SET_DECODERCFG_V30, (j + 1) + ApplicationDefine.MAX_ANALOG_CHANNUM);
                     if (!flag)
                     {
                         base._bSetConfigStatus = flag;
