@@ -615,6 +615,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             this.comboAlarmIn.LoadItems();
             // With an empty list nothing is selected, and the editors keep whatever they showed
             // before.
+            _PrevAlarmInIndex = -1;
             if (comboAlarmIn.Items.Count > 0)
             {
                 comboAlarmIn.SelectedIndex = 0;

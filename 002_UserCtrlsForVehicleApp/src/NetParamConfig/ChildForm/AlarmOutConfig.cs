@@ -245,6 +245,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             comboCopyItem.LoadItems();
             // The selection and fields are set only when at least one output was listed. Otherwise
             // the fields keep what they last showed.
+            _PrevAlarmOutIndex = -1;
             if (comboAlarmOut.Items.Count > 0)
             {
                 comboAlarmOut.SelectedIndex = 0;

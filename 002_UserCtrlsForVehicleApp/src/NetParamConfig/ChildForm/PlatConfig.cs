@@ -157,6 +157,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
         {
             // byCurPlatForm is used directly as the list index, so its values 0 to 2 must follow
             // the item order added in InitView.
+            _PrevIndex = -1;
             comboPlatSelect.SelectedIndex = _platData._struPlat.byCurPlatForm;
             base.UpdateView();
         }

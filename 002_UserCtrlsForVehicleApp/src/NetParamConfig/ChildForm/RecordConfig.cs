@@ -157,6 +157,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             // Entry 0, "AllChan", is the only copy target.
             comboCopyItem.SelectedIndex = 0;
 
+            _PrevChanIndex = -1;
             if (comboChanNum.Items.Count > 0)
             {
                 // Selecting a channel fires comboChanNum_SelectedIndexChanged, which fills the

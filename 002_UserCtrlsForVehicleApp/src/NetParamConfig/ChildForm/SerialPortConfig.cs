@@ -708,9 +708,11 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 }
             }
             this.cmbChannel.LoadItems();
+            this._PrevChannelIndex = -1;
             this.cmbChannel.SelectedIndex = 0;
             this.comboDecodeType.LoadItems();
             // Shows RS-232 first. ShowSerial(0) below fills the controls from the buffered data.
+            this._PrevSerialPortIndex = -1;
             this.comboSerialPortSelect.SelectedIndex = 0;
             this.ShowSerial(0);
             base.UpdateView();
