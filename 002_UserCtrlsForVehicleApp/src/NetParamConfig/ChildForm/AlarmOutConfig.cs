@@ -60,7 +60,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 if (oAlarmOut != null)
                 {
                     struAlarmOut = (NET_DVR_ALARMOUTCFG_V30)oAlarmOut;
-                    // Marks a port as read. UpdateView lists only marked ports. A port whose read
+                    // Marks a port as read. UpdateView lists every port; a port whose read
                     // failed still gets the default struct stored below.
                     _alarmOutData._arBAlarmOut[i] = true;
                     // The read counts as successful if any single request succeeds.
@@ -197,11 +197,8 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             //获取模拟通道的总个数
             for (int i = 0; i < _deviceInfo.szByAlarmOutPortNum; i++)
             {
-                if (_alarmOutData._arBAlarmOut[i])
-                {
-                    comboAlarmOut.Items.Add("AlarmOut" + (i + 1).ToString());
-                    comboCopyItem.Items.Add("AlarmOut" + (i + 1).ToString());
-                }
+                comboAlarmOut.Items.Add("AlarmOut" + (i + 1).ToString());
+                comboCopyItem.Items.Add("AlarmOut" + (i + 1).ToString());
             }
 
             //获得IP通道数
@@ -363,6 +360,11 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
         /// <param name="chan"></param>
         private void SetAlarmOut(Int32 chan)
         {
+            if (_alarmOutData._arAlarmOut[chan].sAlarmOutName == null)
+            {
+                // A port that was never read has no name buffer.
+                _alarmOutData._arAlarmOut[chan].sAlarmOutName = new byte[32];
+            }
             //SDK bug 需求清零后获取值进行拷贝，这样才可以改名称
             Array.Clear(_alarmOutData._arAlarmOut[chan].sAlarmOutName, 0, _alarmOutData._arAlarmOut[chan].sAlarmOutName.Count());
             // The name buffer is zeroed first so a shorter name leaves no old bytes behind. For
