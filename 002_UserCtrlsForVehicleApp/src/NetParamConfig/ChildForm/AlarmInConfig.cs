@@ -641,6 +641,10 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             }
 
             int chan = _PrevAlarmInIndex != -1 ? _PrevAlarmInIndex : this.comboAlarmIn.SelectedIndex;
+            if (chan < 0)
+            {
+                return base.UpdateData();
+            }
             if (chan < alarmInNumber)
             {
                 SetAlarmIn(chan);
@@ -762,7 +766,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             // Names are encoded with the system ANSI code page, the same encoding the Show methods
             // decode with.
             byte[] temp = Encoding.Default.GetBytes(this.tbAlarmInName.Text);
-            Array.Copy(temp, _alarmInData._arAlarmIn[chan].sAlarmInName, temp.Count());
+            Array.Copy(temp, _alarmInData._arAlarmIn[chan].sAlarmInName, Math.Min(temp.Count(), _alarmInData._arAlarmIn[chan].sAlarmInName.Count()));
 
             _alarmInData._arAlarmIn[chan].byAlarmType = (byte)this.comboAlarmType.SelectedIndex;
             _alarmInData._arAlarmIn[chan].byAlarmInHandle = Convert.ToByte(this.cbAlarmInDeal.Checked);
@@ -775,7 +779,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                 _alarmInData._ipcAlarmIn[chan].sAlarmInName.Count());
 
             byte[] temp = Encoding.Default.GetBytes(this.tbAlarmInName.Text);
-            Array.Copy(temp, _alarmInData._ipcAlarmIn[chan].sAlarmInName, temp.Count());
+            Array.Copy(temp, _alarmInData._ipcAlarmIn[chan].sAlarmInName, Math.Min(temp.Count(), _alarmInData._ipcAlarmIn[chan].sAlarmInName.Count()));
 
             _alarmInData._ipcAlarmIn[chan].byAlarmType = (byte)this.comboAlarmType.SelectedIndex;
             _alarmInData._ipcAlarmIn[chan].byAlarmInHandle = Convert.ToByte(this.cbAlarmInDeal.Checked);
@@ -792,7 +796,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
                             _alarmInData._arAnalogAlarmIn[chan].byAlarmInName.Count());
 
             byte[] temp = Encoding.Default.GetBytes(this.tbAlarmInName.Text);
-            Array.Copy(temp, _alarmInData._arAnalogAlarmIn[chan].byAlarmInName, temp.Count());
+            Array.Copy(temp, _alarmInData._arAnalogAlarmIn[chan].byAlarmInName, Math.Min(temp.Count(), _alarmInData._arAnalogAlarmIn[chan].byAlarmInName.Count()));
 
             _alarmInData._arAnalogAlarmIn[chan].byEnableAlarmHandle = Convert.ToByte(this.cbAlarmInDeal.Checked);
             ushort minValue = 0;
