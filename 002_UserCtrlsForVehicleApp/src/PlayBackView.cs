@@ -770,6 +770,7 @@ namespace UserCtrlsForVehicleApp
             //清空之前的文件和计划表 
             _PlayBack.TimeBar.ClearSection();
             listViewFile.Items.Clear();
+            listViewAlarm.Items.Clear();
 
             //设置回放对象
             playControlCtrl.SetPlayBack(_PlayBack);
