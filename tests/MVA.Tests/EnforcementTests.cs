@@ -79,6 +79,25 @@ namespace MVA.Tests
         }
 
         [Fact]
+        public void EvidenceFilesThePlayerCannotOpenLeaveItsPortsFree()
+        {
+            string dir = EvidenceFolder();
+            // As many unreadable evidence files as the player has ports (64 in the stand-in).
+            for (int i = 0; i < 64; i++)
+            {
+                File.WriteAllBytes(Path.Combine(dir, string.Format("ch04_2024010511{0:D4}_0003.mp4", i)), new byte[0]);
+            }
+            WithView(dir, view =>
+            {
+                Assert.Null(MsgBoxWatch.Run(() => Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir)));
+                Assert.Null(MsgBoxWatch.Run(() => Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir)));
+
+                Assert.Equal(new[] { "1|3", "2|2 (1301)" },
+                    ((ListView)Member(view, "listViewFile")).Items.Cast<ListViewItem>().Select(i => i.Text + "|" + i.SubItems[1].Text));
+            });
+        }
+
+        [Fact]
         public void TheCutButtonWritesAnEvidenceClipWithItsTypeIntoTheEnforcementFolder()
         {
             string dir = EvidenceFolder();

@@ -174,6 +174,8 @@ namespace MVA.Tests
         public void ACutWritesTheFileHeadAndTheBytesOfTheRange()
         {
             string dir = RecordFolder();
+            // Channel 1's second file lasts 60 s, so its key frames lie elsewhere than the first's.
+            Mp4.Write(Path.Combine(dir, "ch01_20240105103030.mp4"), Start.AddSeconds(30), 60);
             try
             {
                 Assert.Equal(StringSrc.GetInstance().FindSourceString("CutOver"), Cut(dir, 5, 10));
@@ -182,6 +184,14 @@ namespace MVA.Tests
                 byte[] source = File.ReadAllBytes(Path.Combine(dir, "ch01_20240105103000.mp4"));
                 int from = 40 + (source.Length - 40) * 5 / 30, to = 40 + (source.Length - 40) * 10 / 30;
                 byte[] cut = File.ReadAllBytes(Path.Combine(dir, "ch01_20240105103005.mp4"));
+                Assert.Equal(source.Take(40).Concat(source.Skip(from).Take(to - from)), cut);
+                File.Delete(Path.Combine(dir, "ch01_20240105103005.mp4"));
+
+                // A range in the file after the one playing is cut by that file's own key frames.
+                Assert.Equal(StringSrc.GetInstance().FindSourceString("CutOver"), Cut(dir, 35, 40));
+                source = File.ReadAllBytes(Path.Combine(dir, "ch01_20240105103030.mp4"));
+                from = 40 + (source.Length - 40) * 5 / 60; to = 40 + (source.Length - 40) * 10 / 60;
+                cut = File.ReadAllBytes(Path.Combine(dir, "ch01_20240105103035.mp4"));
                 Assert.Equal(source.Take(40).Concat(source.Skip(from).Take(to - from)), cut);
             }
             finally
@@ -208,14 +218,47 @@ namespace MVA.Tests
         [Fact]
         public void AFolderWithoutRecordingsGivesTheNoFileMessage()
         {
-            string dir = Folder();
+            string dir = Folder(), before = RecordFolder();
             Mp4.Write(Path.Combine(dir, "clip_20240105103000.mp4"), Start, 30);
             WithView(dir, view =>
             {
+                MsgBoxWatch.Run(() => Member(view, "loadingFilesCtrl_LocalLoadingEvent", before));
                 string text = MsgBoxWatch.Run(() => Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir));
 
                 Assert.Equal(StringSrc.GetInstance().FindSourceString("No Disk File Found"), text);
                 Assert.Equal(0, ((ListView)Member(view, "listViewFile")).Items.Count);
+                // Nothing of the folder loaded before is left for the download button to offer.
+                Assert.Null(Member(view, "_FileArray"));
+            });
+            Directory.Delete(before, true);
+        }
+
+        [Fact]
+        public void DraggingToAChannelWhoseFileFailedToOpenReturns()
+        {
+            string dir = RecordFolder();
+            WithView(dir, view =>
+            {
+                MsgBoxWatch.Run(() => Member(view, "loadingFilesCtrl_LocalLoadingEvent", dir));
+                File.Delete(Path.Combine(dir, "ch02_20240105103000.mp4"));
+                ListView list = (ListView)Member(view, "listViewFile");
+                list.Items[0].Selected = true;
+                Member(view, "listViewFile_DoubleClick", list, EventArgs.Empty);
+                IPlayBack playBack = (IPlayBack)Member(view, "_PlayBack");
+                for (int i = 0; i < 100 && playBack.GetCurChanPlayFile(0) == null; i++) Pump(50);
+                Assert.False(playBack.IsPlayChan(1));
+
+                // The seek waits for each channel's file index; should it wait on channel 2, which
+                // never opened, the watchdog ends the wait after five seconds and the test fails.
+                bool[] refCreated = F<bool[]>(playBack, "_bFileRefCreated");
+                ManualResetEvent returned = new ManualResetEvent(false);
+                bool stuck = false;
+                new Thread(() => { if (!returned.WaitOne(5000)) { stuck = true; refCreated[1] = true; } }) { IsBackground = true }.Start();
+                Member(playBack, "PosToTime", TimeFormat.ConvertTime(Start.AddSeconds(10)));
+                returned.Set();
+
+                Assert.False(stuck);
+                Assert.True(playBack.IsPlayChan(0));
             });
         }
 
