@@ -54,11 +54,9 @@ namespace UserCtrlsForVehicleApp.Mgt
 		/// </summary>
 		public static PhysicalDriveMgt GetInstance()
 		{
-			bool flag = PhysicalDriveMgt._Instance == null;
-			if (flag)
+			if (PhysicalDriveMgt._Instance == null)
 			{
-				object obj = PhysicalDriveMgt._locker;
-				lock (obj)
+				lock (PhysicalDriveMgt._locker)
 				{
 					PhysicalDriveMgt._Instance = new PhysicalDriveMgt();
 				}
@@ -118,9 +116,8 @@ namespace UserCtrlsForVehicleApp.Mgt
 		{
 			this.errorCode = 0;
 			IntPtr intPtr = Kernel32API.CreateFile(path, FileAccess.Read, FileShare.None, IntPtr.Zero, FileMode.Open, 1, IntPtr.Zero);
-			bool flag = intPtr == IntPtr.Zero || intPtr.ToInt32() == -1;
 			bool result;
-			if (flag)
+			if (intPtr == IntPtr.Zero || intPtr.ToInt32() == -1)
 			{
 				this.errorCode = -1;
 				result = false;
@@ -135,8 +132,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 				this._fs.Read(array, 0, 512);
 				this._fs.Close();
 				this._fs = null;
-				bool flag2 = array.Length >= 512;
-				if (flag2)
+				if (array.Length >= 512)
 				{
 					DORDERIX_DISK_INFO dorderix_DISK_INFO = DataBase<DORDERIX_DISK_INFO>.NewEntity(array, 0, -1, 0);
 					result = dorderix_DISK_INFO.isSucceed;
@@ -157,30 +153,25 @@ namespace UserCtrlsForVehicleApp.Mgt
 		{
 			List<VEH_INFO_RAW> list = new List<VEH_INFO_RAW>();
 			IntPtr intPtr = Kernel32API.CreateFile(this._path, FileAccess.Read, FileShare.None, IntPtr.Zero, FileMode.Open, 1, IntPtr.Zero);
-			bool flag = intPtr == IntPtr.Zero || intPtr.ToInt32() == -1;
 			// When the device cannot be opened the callback is never called.
-			if (!flag)
+			if (intPtr != IntPtr.Zero && intPtr.ToInt32() != -1)
 			{
 				this._fs = new FileStream(new SafeFileHandle(intPtr, true), FileAccess.Read);
 				this._fs.Seek(512L, SeekOrigin.Begin);
 				byte[] array = new byte[512];
 				int num = this._fs.Read(array, 0, 512);
-				bool flag2 = array.Length >= 512;
-				if (flag2)
+				if (array.Length >= 512)
 				{
 					DORDERIX_DISK_INFO dorderix_DISK_INFO = DataBase<DORDERIX_DISK_INFO>.NewEntity(array, 0, -1, 0);
-					bool flag3 = dorderix_DISK_INFO.isSucceed && dorderix_DISK_INFO.diskInfo.lExFileOff != 0UL && dorderix_DISK_INFO.diskInfo.lExFileLen != 0UL;
-					if (flag3)
+					if (dorderix_DISK_INFO.isSucceed && dorderix_DISK_INFO.diskInfo.lExFileOff != 0UL && dorderix_DISK_INFO.diskInfo.lExFileLen != 0UL)
 					{
 						this._fs.Seek((long)dorderix_DISK_INFO.diskInfo.lExFileOff, SeekOrigin.Begin);
 						byte[] array2 = new byte[2048];
 						num = this._fs.Read(array2, 0, 2048);
-						bool flag4 = num >= 2048;
-						if (flag4)
+						if (num >= 2048)
 						{
 							ExFileHeader exFileHeader = DataBase<ExFileHeader>.NewEntity(array2, 0, -1, 0);
-							bool flag5 = exFileHeader.isSucceed && exFileHeader.exFileHeader.struExfileInfo != null && exFileHeader.exFileHeader.struExfileInfo.Length != 0;
-							if (flag5)
+							if (exFileHeader.isSucceed && exFileHeader.exFileHeader.struExfileInfo != null && exFileHeader.exFileHeader.struExfileInfo.Length != 0)
 							{
 								List<STOR_EXFILE_INFO_T> list2 = new List<STOR_EXFILE_INFO_T>();
 								List<STOR_EXFILE_INFO_T> list3 = new List<STOR_EXFILE_INFO_T>();
@@ -193,26 +184,22 @@ namespace UserCtrlsForVehicleApp.Mgt
 								{
 									string @string = Encoding.Default.GetString(list4[i].szFileName);
 									@string = @string.Replace("\0", "").Trim();
-									bool flag6 = !string.IsNullOrEmpty(@string);
-									if (flag6)
+									if (!string.IsNullOrEmpty(@string))
 									{
-										bool flag7 = this._exSegFileNames.Contains(@string);
-										if (flag7)
+										if (this._exSegFileNames.Contains(@string))
 										{
 											list2.Add(list4[i]);
 										}
 										else
 										{
-											flag7 = this._exInfoFileNames.Contains(@string);
-											if (flag7)
+											if (this._exInfoFileNames.Contains(@string))
 											{
 												list3.Add(list4[i]);
 											}
 										}
 									}
 								}
-								bool flag8 = list2.Count > 0;
-								if (flag8)
+								if (list2.Count > 0)
 								{
 									for (int j = 0; j < list2.Count; j++)
 									{
@@ -220,17 +207,14 @@ namespace UserCtrlsForVehicleApp.Mgt
 										byte[] array3 = new byte[40];
 										this._fs.Read(array3, 0, 40);
 										VEH_FILE_HDDATA vehFileHDData = DataBase<VehFileHDData>.NewEntity(array3, 0, -1, 0).vehFileHDData;
-										bool flag9 = vehFileHDData.fileNull == 1;
-										if (!flag9)
+										if (vehFileHDData.fileNull != 1)
 										{
 											// A file counts when its span overlaps the range, a file
 											// that spans the whole range included.
-											bool flag10 = vehFileHDData.startTime <= this._eTime && vehFileHDData.endTime >= this._sTime;
-											if (flag10)
+											if (vehFileHDData.startTime <= this._eTime && vehFileHDData.endTime >= this._sTime)
 											{
 												string text = string.Empty;
-												bool flag11 = !this._fileNameKV.TryGetValue(Encoding.Default.GetString(list2[j].szFileName).Replace("\0", ""), out text);
-												if (flag11)
+												if (!this._fileNameKV.TryGetValue(Encoding.Default.GetString(list2[j].szFileName).Replace("\0", ""), out text))
 												{
 													// break, not continue: the first segment file
 													// without a known pair, or with a short info file,
@@ -238,8 +222,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 													break;
 												}
 												STOR_EXFILE_INFO_T stor_EXFILE_INFO_T = list3.Find((STOR_EXFILE_INFO_T h) => Encoding.Default.GetString(h.szFileName).Replace("\0", "") == text);
-												bool flag12 = stor_EXFILE_INFO_T.uFileLen < 512UL;
-												if (flag12)
+												if (stor_EXFILE_INFO_T.uFileLen < 512UL)
 												{
 													break;
 												}
@@ -259,8 +242,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 													// Offsets are relative to the info file, and a range
 													// must hold at least 1536 bytes and end inside that
 													// file.
-													bool flag13 = vehSegRaw.startTime > 0 && vehSegRaw.endTime > 0 && vehSegRaw.endOffset > vehSegRaw.startOffset && vehSegRaw.endOffset - vehSegRaw.startOffset >= 1536u && (ulong)vehSegRaw.endOffset <= stor_EXFILE_INFO_T.uFileLen;
-													if (flag13)
+													if (vehSegRaw.startTime > 0 && vehSegRaw.endTime > 0 && vehSegRaw.endOffset > vehSegRaw.startOffset && vehSegRaw.endOffset - vehSegRaw.startOffset >= 1536u && (ulong)vehSegRaw.endOffset <= stor_EXFILE_INFO_T.uFileLen)
 													{
 														// Converts into absolute disk positions, for example
 														// start offset 1000 plus segment offset 2048 gives
@@ -281,12 +263,10 @@ namespace UserCtrlsForVehicleApp.Mgt
 															{
 																break;
 															}
-															bool flag14 = array5.Length >= 512;
-															if (flag14)
+															if (array5.Length >= 512)
 															{
 																vEH_INFO_RAW = DataBase<VehInfoRaw>.NewEntity(array5, 0, -1, 0).vehInfoRaw;
-																bool flag15 = vEH_INFO_RAW.timeStamp >= this._sTime && vEH_INFO_RAW.timeStamp <= this._eTime;
-																if (flag15)
+																if (vEH_INFO_RAW.timeStamp >= this._sTime && vEH_INFO_RAW.timeStamp <= this._eTime)
 																{
 																	list.Add(vEH_INFO_RAW);
 																}
@@ -308,8 +288,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 				this._isWork = false;
 				this._fs.Close();
 				this._fs = null;
-				bool flag16 = this._runInfoCallBack != null;
-				if (flag16)
+				if (this._runInfoCallBack != null)
 				{
 					// Records come out of several files and segments, so they are sorted by time
 					// here; a record whose run data fails to parse is dropped.
@@ -319,8 +298,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 					for (int k = 0; k < list.Count; k++)
 					{
 						VehRunInfo vehRunInfo = DataBase<VehRunInfo>.NewEntity(list[k].vehInfo, 0, -1, 0);
-						bool isOk = vehRunInfo.IsOk;
-						if (isOk)
+						if (vehRunInfo.IsOk)
 						{
 							this._resultRunInfo.Add(vehRunInfo.RunInfo);
 							this._resultTime.Add(TimeFormat.ConvertTime((long)list[k].timeStamp));
