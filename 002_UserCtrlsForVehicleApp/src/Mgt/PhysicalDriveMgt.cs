@@ -89,11 +89,11 @@ namespace UserCtrlsForVehicleApp.Mgt
 			// the same number.
 			for (int i = 0; i < 5; i++)
 			{
-				string text = string.Format("vehseg{0}.veh", i + 1);
-				string text2 = string.Format("vehinfo{0}.veh", i + 1);
-				this._exSegFileNames.Add(text);
-				this._exInfoFileNames.Add(text2);
-				this._fileNameKV.Add(text, text2);
+				string segFileName = string.Format("vehseg{0}.veh", i + 1);
+				string infoFileName = string.Format("vehinfo{0}.veh", i + 1);
+				this._exSegFileNames.Add(segFileName);
+				this._exInfoFileNames.Add(infoFileName);
+				this._fileNameKV.Add(segFileName, infoFileName);
 			}
 			this._resultRunInfo = new List<RUN_INFO>();
 			this._resultTime = new List<DateTime>();
@@ -115,27 +115,27 @@ namespace UserCtrlsForVehicleApp.Mgt
 		public bool CheckVehPhysicalDisk(string path)
 		{
 			this.errorCode = 0;
-			IntPtr intPtr = Kernel32API.CreateFile(path, FileAccess.Read, FileShare.None, IntPtr.Zero, FileMode.Open, 1, IntPtr.Zero);
+			IntPtr handle = Kernel32API.CreateFile(path, FileAccess.Read, FileShare.None, IntPtr.Zero, FileMode.Open, 1, IntPtr.Zero);
 			bool result;
-			if (intPtr == IntPtr.Zero || intPtr.ToInt32() == -1)
+			if (handle == IntPtr.Zero || handle.ToInt32() == -1)
 			{
 				this.errorCode = -1;
 				result = false;
 			}
 			else
 			{
-				this._fs = new FileStream(new SafeFileHandle(intPtr, true), FileAccess.Read);
+				this._fs = new FileStream(new SafeFileHandle(handle, true), FileAccess.Read);
 				// Raw device reads go whole sectors at a time, so offsets and lengths stay
 				// multiples of 512.
 				this._fs.Seek(512L, SeekOrigin.Begin);
-				byte[] array = new byte[512];
-				this._fs.Read(array, 0, 512);
+				byte[] headerSector = new byte[512];
+				this._fs.Read(headerSector, 0, 512);
 				this._fs.Close();
 				this._fs = null;
-				if (array.Length >= 512)
+				if (headerSector.Length >= 512)
 				{
-					DORDERIX_DISK_INFO dorderix_DISK_INFO = DataBase<DORDERIX_DISK_INFO>.NewEntity(array, 0, -1, 0);
-					result = dorderix_DISK_INFO.isSucceed;
+					DORDERIX_DISK_INFO diskHeader = DataBase<DORDERIX_DISK_INFO>.NewEntity(headerSector, 0, -1, 0);
+					result = diskHeader.isSucceed;
 				}
 				else
 				{
@@ -151,78 +151,78 @@ namespace UserCtrlsForVehicleApp.Mgt
 		/// </summary>
 		public void Worker()
 		{
-			List<VEH_INFO_RAW> list = new List<VEH_INFO_RAW>();
-			IntPtr intPtr = Kernel32API.CreateFile(this._path, FileAccess.Read, FileShare.None, IntPtr.Zero, FileMode.Open, 1, IntPtr.Zero);
+			List<VEH_INFO_RAW> records = new List<VEH_INFO_RAW>();
+			IntPtr handle = Kernel32API.CreateFile(this._path, FileAccess.Read, FileShare.None, IntPtr.Zero, FileMode.Open, 1, IntPtr.Zero);
 			// When the device cannot be opened the callback is never called.
-			if (intPtr != IntPtr.Zero && intPtr.ToInt32() != -1)
+			if (handle != IntPtr.Zero && handle.ToInt32() != -1)
 			{
-				this._fs = new FileStream(new SafeFileHandle(intPtr, true), FileAccess.Read);
+				this._fs = new FileStream(new SafeFileHandle(handle, true), FileAccess.Read);
 				this._fs.Seek(512L, SeekOrigin.Begin);
-				byte[] array = new byte[512];
-				int num = this._fs.Read(array, 0, 512);
-				if (array.Length >= 512)
+				byte[] headerSector = new byte[512];
+				int bytesRead = this._fs.Read(headerSector, 0, 512);
+				if (headerSector.Length >= 512)
 				{
-					DORDERIX_DISK_INFO dorderix_DISK_INFO = DataBase<DORDERIX_DISK_INFO>.NewEntity(array, 0, -1, 0);
-					if (dorderix_DISK_INFO.isSucceed && dorderix_DISK_INFO.diskInfo.lExFileOff != 0UL && dorderix_DISK_INFO.diskInfo.lExFileLen != 0UL)
+					DORDERIX_DISK_INFO diskHeader = DataBase<DORDERIX_DISK_INFO>.NewEntity(headerSector, 0, -1, 0);
+					if (diskHeader.isSucceed && diskHeader.diskInfo.lExFileOff != 0UL && diskHeader.diskInfo.lExFileLen != 0UL)
 					{
-						this._fs.Seek((long)dorderix_DISK_INFO.diskInfo.lExFileOff, SeekOrigin.Begin);
-						byte[] array2 = new byte[2048];
-						num = this._fs.Read(array2, 0, 2048);
-						if (num >= 2048)
+						this._fs.Seek((long)diskHeader.diskInfo.lExFileOff, SeekOrigin.Begin);
+						byte[] exFileTable = new byte[2048];
+						bytesRead = this._fs.Read(exFileTable, 0, 2048);
+						if (bytesRead >= 2048)
 						{
-							ExFileHeader exFileHeader = DataBase<ExFileHeader>.NewEntity(array2, 0, -1, 0);
+							ExFileHeader exFileHeader = DataBase<ExFileHeader>.NewEntity(exFileTable, 0, -1, 0);
 							if (exFileHeader.isSucceed && exFileHeader.exFileHeader.struExfileInfo != null && exFileHeader.exFileHeader.struExfileInfo.Length != 0)
 							{
-								List<STOR_EXFILE_INFO_T> list2 = new List<STOR_EXFILE_INFO_T>();
-								List<STOR_EXFILE_INFO_T> list3 = new List<STOR_EXFILE_INFO_T>();
+								List<STOR_EXFILE_INFO_T> segFiles = new List<STOR_EXFILE_INFO_T>();
+								List<STOR_EXFILE_INFO_T> infoFiles = new List<STOR_EXFILE_INFO_T>();
 								// Unused table slots stay default with a null name, so they drop
 								// out here.
-								List<STOR_EXFILE_INFO_T> list4 = (from h in exFileHeader.exFileHeader.struExfileInfo
+								List<STOR_EXFILE_INFO_T> usedEntries = (from h in exFileHeader.exFileHeader.struExfileInfo
 								where h.szFileName != null && h.uStartOffset > 0UL && h.uFileLen != 0UL
 								select h).ToList<STOR_EXFILE_INFO_T>();
-								for (int i = 0; i < list4.Count; i++)
+								for (int i = 0; i < usedEntries.Count; i++)
 								{
-									string @string = Encoding.Default.GetString(list4[i].szFileName);
-									@string = @string.Replace("\0", "").Trim();
-									if (!string.IsNullOrEmpty(@string))
+									string fileName = Encoding.Default.GetString(usedEntries[i].szFileName);
+									fileName = fileName.Replace("\0", "").Trim();
+									if (!string.IsNullOrEmpty(fileName))
 									{
-										if (this._exSegFileNames.Contains(@string))
+										if (this._exSegFileNames.Contains(fileName))
 										{
-											list2.Add(list4[i]);
+											segFiles.Add(usedEntries[i]);
 										}
 										else
 										{
-											if (this._exInfoFileNames.Contains(@string))
+											if (this._exInfoFileNames.Contains(fileName))
 											{
-												list3.Add(list4[i]);
+												infoFiles.Add(usedEntries[i]);
 											}
 										}
 									}
 								}
-								if (list2.Count > 0)
+								if (segFiles.Count > 0)
 								{
-									for (int j = 0; j < list2.Count; j++)
+									for (int j = 0; j < segFiles.Count; j++)
 									{
-										this._fs.Seek((long)list2[j].uStartOffset, SeekOrigin.Begin);
-										byte[] array3 = new byte[40];
-										this._fs.Read(array3, 0, 40);
-										VEH_FILE_HDDATA vehFileHDData = DataBase<VehFileHDData>.NewEntity(array3, 0, -1, 0).vehFileHDData;
+										this._fs.Seek((long)segFiles[j].uStartOffset, SeekOrigin.Begin);
+										byte[] fileHeaderBytes = new byte[40];
+										this._fs.Read(fileHeaderBytes, 0, 40);
+										VEH_FILE_HDDATA vehFileHDData = DataBase<VehFileHDData>.NewEntity(fileHeaderBytes, 0, -1, 0).vehFileHDData;
 										if (vehFileHDData.fileNull != 1)
 										{
 											// A file counts when its span overlaps the range, a file
 											// that spans the whole range included.
 											if (vehFileHDData.startTime <= this._eTime && vehFileHDData.endTime >= this._sTime)
 											{
-												string text = string.Empty;
-												if (!this._fileNameKV.TryGetValue(Encoding.Default.GetString(list2[j].szFileName).Replace("\0", ""), out text))
+												string infoFileName = string.Empty;
+												if (!this._fileNameKV.TryGetValue(Encoding.Default.GetString(segFiles[j].szFileName).Replace("\0", ""), out infoFileName))
 												{
 													// break, not continue: the first segment file
 													// without a known pair, or with a short info file,
 													// stops the scan of all the files after it.
 													break;
 												}
-												STOR_EXFILE_INFO_T stor_EXFILE_INFO_T = list3.Find((STOR_EXFILE_INFO_T h) => Encoding.Default.GetString(h.szFileName).Replace("\0", "") == text);
-												if (stor_EXFILE_INFO_T.uFileLen < 512UL)
+												STOR_EXFILE_INFO_T infoFile = infoFiles.Find((STOR_EXFILE_INFO_T h) => Encoding.Default.GetString(h.szFileName).Replace("\0", "") == infoFileName);
+												if (infoFile.uFileLen < 512UL)
 												{
 													break;
 												}
@@ -230,48 +230,48 @@ namespace UserCtrlsForVehicleApp.Mgt
 												// each. With a file length of 3584, k stops at 1,
 												// because 512 + 2*1536 = 3584 and a third entry
 												// would not fit.
-												for (int k = 0; k < (long)((ulong)vehFileHDData.writeSeg) && 512UL + (ulong)(k + 1) * 1536UL <= list2[j].uFileLen; k++)
+												for (int k = 0; k < (long)((ulong)vehFileHDData.writeSeg) && 512UL + (ulong)(k + 1) * 1536UL <= segFiles[j].uFileLen; k++)
 												{
-													this._fs.Seek((long)list2[j].uStartOffset + 512L + (long)k * 1536L, SeekOrigin.Begin);
-													byte[] array4 = new byte[1536];
-													if (this._fs.Read(array4, 0, 1536) < 1536)
+													this._fs.Seek((long)segFiles[j].uStartOffset + 512L + (long)k * 1536L, SeekOrigin.Begin);
+													byte[] segEntryBytes = new byte[1536];
+													if (this._fs.Read(segEntryBytes, 0, 1536) < 1536)
 													{
 														break;
 													}
-													VEH_SEG_RAW vehSegRaw = DataBase<VehSegRaw>.NewEntity(array4, 0, -1, 0).vehSegRaw;
+													VEH_SEG_RAW vehSegRaw = DataBase<VehSegRaw>.NewEntity(segEntryBytes, 0, -1, 0).vehSegRaw;
 													// Offsets are relative to the info file, and a range
 													// must hold at least 1536 bytes and end inside that
 													// file.
-													if (vehSegRaw.startTime > 0 && vehSegRaw.endTime > 0 && vehSegRaw.endOffset > vehSegRaw.startOffset && vehSegRaw.endOffset - vehSegRaw.startOffset >= 1536u && (ulong)vehSegRaw.endOffset <= stor_EXFILE_INFO_T.uFileLen)
+													if (vehSegRaw.startTime > 0 && vehSegRaw.endTime > 0 && vehSegRaw.endOffset > vehSegRaw.startOffset && vehSegRaw.endOffset - vehSegRaw.startOffset >= 1536u && (ulong)vehSegRaw.endOffset <= infoFile.uFileLen)
 													{
 														// Converts into absolute disk positions, for example
 														// start offset 1000 plus segment offset 2048 gives
 														// 3048.
-														ulong num2 = stor_EXFILE_INFO_T.uStartOffset + (ulong)vehSegRaw.startOffset;
-														ulong num3 = stor_EXFILE_INFO_T.uStartOffset + (ulong)vehSegRaw.endOffset;
-														ulong num4 = num3 - num2;
-														VEH_INFO_RAW vEH_INFO_RAW = default(VEH_INFO_RAW);
-														int num5 = Marshal.SizeOf(vEH_INFO_RAW);
-														byte[] array5 = new byte[num5];
-														long num6 = 0L;
+														ulong start = infoFile.uStartOffset + (ulong)vehSegRaw.startOffset;
+														ulong end = infoFile.uStartOffset + (ulong)vehSegRaw.endOffset;
+														ulong length = end - start;
+														VEH_INFO_RAW vehInfoRaw = default(VEH_INFO_RAW);
+														int recordSize = Marshal.SizeOf(vehInfoRaw);
+														byte[] recordBytes = new byte[recordSize];
+														long pos = 0L;
 														// Records are read one after another at struct size;
 														// a short read ends this segment.
-														while ((long)num6 < (long)num4)
+														while ((long)pos < (long)length)
 														{
-															this._fs.Seek((long)num2 + (long)num6, SeekOrigin.Begin);
-															if (this._fs.Read(array5, 0, num5) < num5)
+															this._fs.Seek((long)start + (long)pos, SeekOrigin.Begin);
+															if (this._fs.Read(recordBytes, 0, recordSize) < recordSize)
 															{
 																break;
 															}
-															if (array5.Length >= 512)
+															if (recordBytes.Length >= 512)
 															{
-																vEH_INFO_RAW = DataBase<VehInfoRaw>.NewEntity(array5, 0, -1, 0).vehInfoRaw;
-																if (vEH_INFO_RAW.timeStamp >= this._sTime && vEH_INFO_RAW.timeStamp <= this._eTime)
+																vehInfoRaw = DataBase<VehInfoRaw>.NewEntity(recordBytes, 0, -1, 0).vehInfoRaw;
+																if (vehInfoRaw.timeStamp >= this._sTime && vehInfoRaw.timeStamp <= this._eTime)
 																{
-																	list.Add(vEH_INFO_RAW);
+																	records.Add(vehInfoRaw);
 																}
 															}
-															num6 += num5;
+															pos += recordSize;
 														}
 													}
 												}
@@ -292,16 +292,16 @@ namespace UserCtrlsForVehicleApp.Mgt
 				{
 					// Records come out of several files and segments, so they are sorted by time
 					// here; a record whose run data fails to parse is dropped.
-					list = (from h in list
+					records = (from h in records
 					orderby h.timeStamp
 					select h).ToList<VEH_INFO_RAW>();
-					for (int k = 0; k < list.Count; k++)
+					for (int k = 0; k < records.Count; k++)
 					{
-						VehRunInfo vehRunInfo = DataBase<VehRunInfo>.NewEntity(list[k].vehInfo, 0, -1, 0);
+						VehRunInfo vehRunInfo = DataBase<VehRunInfo>.NewEntity(records[k].vehInfo, 0, -1, 0);
 						if (vehRunInfo.IsOk)
 						{
 							this._resultRunInfo.Add(vehRunInfo.RunInfo);
-							this._resultTime.Add(TimeFormat.ConvertTime((long)list[k].timeStamp));
+							this._resultTime.Add(TimeFormat.ConvertTime((long)records[k].timeStamp));
 						}
 					}
 					this._runInfoCallBack(this._resultRunInfo);
