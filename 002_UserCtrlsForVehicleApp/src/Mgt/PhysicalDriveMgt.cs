@@ -230,9 +230,9 @@ namespace UserCtrlsForVehicleApp.Mgt
 												// each. With a file length of 3584, k stops at 1,
 												// because 512 + 2*1536 = 3584 and a third entry
 												// would not fit.
-												for (int k = 0; k < (long)((ulong)vehFileHDData.writeSeg) && 512UL + (ulong)(k + 1) * 1536UL <= segFiles[j].uFileLen; k++)
+												for (int k = 0; k < vehFileHDData.writeSeg && 512UL + (ulong)(k + 1) * 1536UL <= segFiles[j].uFileLen; k++)
 												{
-													this._fs.Seek((long)segFiles[j].uStartOffset + 512L + (long)k * 1536L, SeekOrigin.Begin);
+													this._fs.Seek((long)segFiles[j].uStartOffset + 512L + k * 1536L, SeekOrigin.Begin);
 													byte[] segEntryBytes = new byte[1536];
 													if (this._fs.Read(segEntryBytes, 0, 1536) < 1536)
 													{
@@ -242,13 +242,13 @@ namespace UserCtrlsForVehicleApp.Mgt
 													// Offsets are relative to the info file, and a range
 													// must hold at least 1536 bytes and end inside that
 													// file.
-													if (vehSegRaw.startTime > 0 && vehSegRaw.endTime > 0 && vehSegRaw.endOffset > vehSegRaw.startOffset && vehSegRaw.endOffset - vehSegRaw.startOffset >= 1536u && (ulong)vehSegRaw.endOffset <= infoFile.uFileLen)
+													if (vehSegRaw.startTime > 0 && vehSegRaw.endTime > 0 && vehSegRaw.endOffset > vehSegRaw.startOffset && vehSegRaw.endOffset - vehSegRaw.startOffset >= 1536u && vehSegRaw.endOffset <= infoFile.uFileLen)
 													{
 														// Converts into absolute disk positions, for example
 														// start offset 1000 plus segment offset 2048 gives
 														// 3048.
-														ulong start = infoFile.uStartOffset + (ulong)vehSegRaw.startOffset;
-														ulong end = infoFile.uStartOffset + (ulong)vehSegRaw.endOffset;
+														ulong start = infoFile.uStartOffset + vehSegRaw.startOffset;
+														ulong end = infoFile.uStartOffset + vehSegRaw.endOffset;
 														ulong length = end - start;
 														VEH_INFO_RAW vehInfoRaw = default(VEH_INFO_RAW);
 														int recordSize = Marshal.SizeOf(vehInfoRaw);
@@ -256,9 +256,9 @@ namespace UserCtrlsForVehicleApp.Mgt
 														long pos = 0L;
 														// Records are read one after another at struct size;
 														// a short read ends this segment.
-														while ((long)pos < (long)length)
+														while (pos < (long)length)
 														{
-															this._fs.Seek((long)start + (long)pos, SeekOrigin.Begin);
+															this._fs.Seek((long)start + pos, SeekOrigin.Begin);
 															if (this._fs.Read(recordBytes, 0, recordSize) < recordSize)
 															{
 																break;
@@ -301,7 +301,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 						if (vehRunInfo.IsOk)
 						{
 							this._resultRunInfo.Add(vehRunInfo.RunInfo);
-							this._resultTime.Add(TimeFormat.ConvertTime((long)records[k].timeStamp));
+							this._resultTime.Add(TimeFormat.ConvertTime(records[k].timeStamp));
 						}
 					}
 					this._runInfoCallBack(this._resultRunInfo);
