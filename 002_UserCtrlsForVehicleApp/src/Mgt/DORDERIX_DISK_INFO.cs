@@ -15,16 +15,14 @@ namespace UserCtrlsForVehicleApp.Mgt
 		public override void FillByBinary(byte[] bts, int offset = 0, int len = -1, int ProtocolVersion = 0)
 		{
 			len = System.Runtime.InteropServices.Marshal.SizeOf(this.diskInfo);
-			bool flag = bts != null && bts.Length >= offset + len;
-			if (flag)
+			if (bts != null && bts.Length >= offset + len)
 			{
 				this.diskInfo.iCheckSum = BitConverter.ToUInt32(bts, offset);
 				this.diskInfo.lExFileOff = BitConverter.ToUInt64(bts, offset + 312);
 				this.diskInfo.lExFileLen = BitConverter.ToUInt64(bts, offset + 320);
 				int num = CheckHelper.CheckSum(bts, offset + 4, len - 4);
 				// isSucceed stays false on a short buffer or a mismatch.
-				bool flag2 = (ulong)this.diskInfo.iCheckSum == (ulong)((long)num);
-				if (flag2)
+				if ((ulong)this.diskInfo.iCheckSum == (ulong)((long)num))
 				{
 					this.isSucceed = true;
 				}

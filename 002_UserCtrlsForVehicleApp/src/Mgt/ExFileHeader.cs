@@ -15,8 +15,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 		public override void FillByBinary(byte[] bts, int offset = 0, int len = -1, int ProtocolVersion = 0)
 		{
 			len = System.Runtime.InteropServices.Marshal.SizeOf(this.exFileHeader);
-			bool flag = bts != null && bts.Length >= offset + len;
-			if (flag)
+			if (bts != null && bts.Length >= offset + len)
 			{
 				this.exFileHeader.uCheckSum = BitConverter.ToUInt32(bts, offset);
 				this.exFileHeader.uFileNums = BitConverter.ToUInt32(bts, offset + 4);
@@ -31,8 +30,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 					STOR_EXFILE_INFO_T exFileInfo = DataBase<ExFileInfo>.NewEntity(bts, offset + 256 + i * 56, -1, 0).exFileInfo;
 					// Entries with zero offset or zero length stay default, so their szFileName is
 					// null; callers filter on that.
-					bool flag2 = exFileInfo.uStartOffset > 0UL && exFileInfo.uFileLen > 0UL;
-					if (flag2)
+					if (exFileInfo.uStartOffset > 0UL && exFileInfo.uFileLen > 0UL)
 					{
 						this.exFileHeader.struExfileInfo[i] = exFileInfo;
 					}
@@ -41,8 +39,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 				// The checksum starts at absolute index 4 and ignores offset, so it matches only
 				// when offset is 0.
 				int num = CheckHelper.CheckSum(bts, 4, len - 4);
-				bool flag3 = (long)num == (long)this.exFileHeader.uCheckSum;
-				if (flag3)
+				if ((long)num == (long)this.exFileHeader.uCheckSum)
 				{
 					this.isSucceed = true;
 				}
