@@ -20,9 +20,9 @@ namespace UserCtrlsForVehicleApp.Mgt
 				this.diskInfo.iCheckSum = BitConverter.ToUInt32(bts, offset);
 				this.diskInfo.lExFileOff = BitConverter.ToUInt64(bts, offset + 312);
 				this.diskInfo.lExFileLen = BitConverter.ToUInt64(bts, offset + 320);
-				int num = CheckHelper.CheckSum(bts, offset + 4, len - 4);
+				int checkSum = CheckHelper.CheckSum(bts, offset + 4, len - 4);
 				// isSucceed stays false on a short buffer or a mismatch.
-				if ((ulong)this.diskInfo.iCheckSum == (ulong)((long)num))
+				if ((ulong)this.diskInfo.iCheckSum == (ulong)((long)checkSum))
 				{
 					this.isSucceed = true;
 				}
