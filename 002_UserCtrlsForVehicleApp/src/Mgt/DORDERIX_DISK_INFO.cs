@@ -22,7 +22,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 				this.diskInfo.lExFileLen = BitConverter.ToUInt64(bts, offset + 320);
 				int checkSum = CheckHelper.CheckSum(bts, offset + 4, len - 4);
 				// isSucceed stays false on a short buffer or a mismatch.
-				if ((ulong)this.diskInfo.iCheckSum == (ulong)((long)checkSum))
+				if (this.diskInfo.iCheckSum == checkSum)
 				{
 					this.isSucceed = true;
 				}

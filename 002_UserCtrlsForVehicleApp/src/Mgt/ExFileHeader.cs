@@ -39,7 +39,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 				// The checksum starts at absolute index 4 and ignores offset, so it matches only
 				// when offset is 0.
 				int checkSum = CheckHelper.CheckSum(bts, 4, len - 4);
-				if ((long)checkSum == (long)this.exFileHeader.uCheckSum)
+				if (checkSum == this.exFileHeader.uCheckSum)
 				{
 					this.isSucceed = true;
 				}
