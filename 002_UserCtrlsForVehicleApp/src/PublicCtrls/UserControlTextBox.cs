@@ -76,9 +76,8 @@ namespace UserCtrlsForVehicleApp.PublicCtrls
 		}
 		protected override void WndProc(ref Message m)
 		{
-			// 516 and 770 are the same values as the WM_RBUTTONDOWN and WM_PASTE constants; these
-			// messages never reach the base class, so there is no context menu and no paste.
-			bool flag = m.Msg == 516 || m.Msg == 770;
+			// These messages never reach the base class, so there is no context menu and no paste.
+			bool flag = m.Msg == WM_RBUTTONDOWN || m.Msg == WM_PASTE;
 			if (!flag)
 			{
 				base.WndProc(ref m);
