@@ -77,8 +77,7 @@ namespace UserCtrlsForVehicleApp.PublicCtrls
 		protected override void WndProc(ref Message m)
 		{
 			// These messages never reach the base class, so there is no context menu and no paste.
-			bool flag = m.Msg == WM_RBUTTONDOWN || m.Msg == WM_PASTE;
-			if (!flag)
+			if (m.Msg != WM_RBUTTONDOWN && m.Msg != WM_PASTE)
 			{
 				base.WndProc(ref m);
 			}
@@ -88,8 +87,7 @@ namespace UserCtrlsForVehicleApp.PublicCtrls
 			bool result = true;
 			for (int i = 0; i < this.arUnnormal.Count<char>(); i++)
 			{
-				bool flag = input == this.arUnnormal[i];
-				if (flag)
+				if (input == this.arUnnormal[i])
 				{
 					result = false;
 					break;
@@ -103,31 +101,26 @@ namespace UserCtrlsForVehicleApp.PublicCtrls
 		/// </summary>
 		protected override void OnKeyPress(KeyPressEventArgs e)
 		{
-			bool flag = this.NumberText && !char.IsDigit(e.KeyChar) && e.KeyChar != '\b';
-			if (flag)
+			if (this.NumberText && !char.IsDigit(e.KeyChar) && e.KeyChar != '\b')
 			{
 				e.Handled = true;
 			}
-			bool flag2 = this.CheckIllegal && !this.CheckString(e.KeyChar);
-			if (flag2)
+			if (this.CheckIllegal && !this.CheckString(e.KeyChar))
 			{
 				e.Handled = true;
 			}
 			// The length is counted in bytes of the system ANSI code page, so a double-byte
 			// character uses two units of MaxLength. Typing is still allowed while text is
 			// selected, because it replaces the selection.
-			bool flag3 = Encoding.Default.GetByteCount(base.Text) >= base.MaxLength && e.KeyChar != '\b' && base.SelectionLength <= 0;
-			if (flag3)
+			if (Encoding.Default.GetByteCount(base.Text) >= base.MaxLength && e.KeyChar != '\b' && base.SelectionLength <= 0)
 			{
 				e.Handled = true;
 			}
-			bool noChinese = this.NoChinese;
-			if (noChinese)
+			if (this.NoChinese)
 			{
 				// Only ASCII letters, digits and backspace pass; this reopens a key that
 				// NumberText, CheckIllegal or the length check had blocked.
-				bool flag4 = (e.KeyChar >= '0' && e.KeyChar <= '9') || (e.KeyChar >= 'A' && e.KeyChar <= 'Z') || (e.KeyChar >= 'a' && e.KeyChar <= 'z') || e.KeyChar == '\b';
-				if (flag4)
+				if ((e.KeyChar >= '0' && e.KeyChar <= '9') || (e.KeyChar >= 'A' && e.KeyChar <= 'Z') || (e.KeyChar >= 'a' && e.KeyChar <= 'z') || e.KeyChar == '\b')
 				{
 					e.Handled = false;
 				}
