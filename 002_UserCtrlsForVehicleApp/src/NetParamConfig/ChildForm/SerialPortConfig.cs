@@ -107,40 +107,40 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
         /// </summary>
         private int GetIndex(int index, int Type)
         {
-            int num = -1;
+            int slot = -1;
             if (Type == 0)
             {
-                int num2 = 0;
+                int row = 0;
                 for (int i = 0; i < (base._deviceInfo.szByChanNum); i++)
                 {
                     if (this._SerialPortData._arB485[i])
                     {
-                        if (num2 == index)
+                        if (row == index)
                         {
-                            num = i;
+                            slot = i;
                             break;
                         }
-                        num2++;
+                        row++;
                     }
                 }
             }
             else if (Type == 1)
             {
-                int num3 = 0;
+                int row = 0;
                 for (int j = 0; j < (this._SerialPortData._IpB485.Length); j++)
                 {
                     if (this._SerialPortData._IpB485[j])
                     {
-                        if (num3 == index)
+                        if (row == index)
                         {
-                            num = j;
+                            slot = j;
                             break;
                         }
-                        num3++;
+                        row++;
                     }
                 }
             }
-            return num;
+            return slot;
         }
 
         public override bool GetConfig()
@@ -455,33 +455,33 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             // here, and GetIndex then returns -1, so nothing is shown.
             if ((Index < 0) || (Index >= this._analogNum))
             {
-                int num2 = this.GetIndex(Index - this._analogNum, 1);
-                if (num2 != -1)
+                int index = this.GetIndex(Index - this._analogNum, 1);
+                if (index != -1)
                 {
                     // Device baud codes index arSpeed232, and the RS-485 list drops its first four
                     // entries, so 4 is subtracted. For example, code 9 gives combo index 5, and
                     // both lists show "9600" there.
-                    this.comboPortSpeed.SelectedIndex = ((int)this._SerialPortData._Ip485[num2].dwBaudRate) - 4;
-                    this.comboDataBit.SelectedIndex = this._SerialPortData._Ip485[num2].byDataBit;
-                    this.comboStopBit.SelectedIndex = this._SerialPortData._Ip485[num2].byStopBit;
-                    this.comboParity.SelectedIndex = this._SerialPortData._Ip485[num2].byParity;
-                    this.comboFlowControl.SelectedIndex = this._SerialPortData._Ip485[num2].byFlowcontrol;
-                    this.comboDecodeType.SelectedIndex = this._SerialPortData._Ip485[num2].wDecoderType;
-                    this.tbDecodeIP.Text = this._SerialPortData._Ip485[num2].wDecoderAddress.ToString();
+                    this.comboPortSpeed.SelectedIndex = ((int)this._SerialPortData._Ip485[index].dwBaudRate) - 4;
+                    this.comboDataBit.SelectedIndex = this._SerialPortData._Ip485[index].byDataBit;
+                    this.comboStopBit.SelectedIndex = this._SerialPortData._Ip485[index].byStopBit;
+                    this.comboParity.SelectedIndex = this._SerialPortData._Ip485[index].byParity;
+                    this.comboFlowControl.SelectedIndex = this._SerialPortData._Ip485[index].byFlowcontrol;
+                    this.comboDecodeType.SelectedIndex = this._SerialPortData._Ip485[index].wDecoderType;
+                    this.tbDecodeIP.Text = this._SerialPortData._Ip485[index].wDecoderAddress.ToString();
                 }
             }
             else
             {
-                int num = this.GetIndex(Index, 0);
-                if (num != -1)
+                int index = this.GetIndex(Index, 0);
+                if (index != -1)
                 {
-                    this.comboPortSpeed.SelectedIndex = ((int)this._SerialPortData._ar485[num].dwBaudRate) - 4;
-                    this.comboDataBit.SelectedIndex = this._SerialPortData._ar485[num].byDataBit;
-                    this.comboStopBit.SelectedIndex = this._SerialPortData._ar485[num].byStopBit;
-                    this.comboParity.SelectedIndex = this._SerialPortData._ar485[num].byParity;
-                    this.comboFlowControl.SelectedIndex = this._SerialPortData._ar485[num].byFlowcontrol;
-                    this.comboDecodeType.SelectedIndex = this._SerialPortData._ar485[num].wDecoderType;
-                    this.tbDecodeIP.Text = this._SerialPortData._ar485[num].wDecoderAddress.ToString();
+                    this.comboPortSpeed.SelectedIndex = ((int)this._SerialPortData._ar485[index].dwBaudRate) - 4;
+                    this.comboDataBit.SelectedIndex = this._SerialPortData._ar485[index].byDataBit;
+                    this.comboStopBit.SelectedIndex = this._SerialPortData._ar485[index].byStopBit;
+                    this.comboParity.SelectedIndex = this._SerialPortData._ar485[index].byParity;
+                    this.comboFlowControl.SelectedIndex = this._SerialPortData._ar485[index].byFlowcontrol;
+                    this.comboDecodeType.SelectedIndex = this._SerialPortData._ar485[index].wDecoderType;
+                    this.tbDecodeIP.Text = this._SerialPortData._ar485[index].wDecoderAddress.ToString();
                 }
             }
         }
@@ -619,18 +619,18 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
             }
             else
             {
-                int num2 = this.GetIndex(Index, 0);
-                if (num2 != -1)
+                int index = this.GetIndex(Index, 0);
+                if (index != -1)
                 {
-                    this._SerialPortData._ar485[num2].dwBaudRate = ((uint)this.comboPortSpeed.SelectedIndex) + 4;
-                    this._SerialPortData._ar485[num2].byDataBit = (byte)this.comboDataBit.SelectedIndex;
-                    this._SerialPortData._ar485[num2].byStopBit = (byte)this.comboStopBit.SelectedIndex;
-                    this._SerialPortData._ar485[num2].byParity = (byte)this.comboParity.SelectedIndex;
-                    this._SerialPortData._ar485[num2].byFlowcontrol = (byte)this.comboFlowControl.SelectedIndex;
-                    this._SerialPortData._ar485[num2].wDecoderType = (ushort)this.comboDecodeType.SelectedIndex;
+                    this._SerialPortData._ar485[index].dwBaudRate = ((uint)this.comboPortSpeed.SelectedIndex) + 4;
+                    this._SerialPortData._ar485[index].byDataBit = (byte)this.comboDataBit.SelectedIndex;
+                    this._SerialPortData._ar485[index].byStopBit = (byte)this.comboStopBit.SelectedIndex;
+                    this._SerialPortData._ar485[index].byParity = (byte)this.comboParity.SelectedIndex;
+                    this._SerialPortData._ar485[index].byFlowcontrol = (byte)this.comboFlowControl.SelectedIndex;
+                    this._SerialPortData._ar485[index].wDecoderType = (ushort)this.comboDecodeType.SelectedIndex;
                     if (!string.IsNullOrEmpty(this.tbDecodeIP.Text))
                     {
-                        ushort.TryParse(this.tbDecodeIP.Text, out this._SerialPortData._ar485[num2].wDecoderAddress);
+                        ushort.TryParse(this.tbDecodeIP.Text, out this._SerialPortData._ar485[index].wDecoderAddress);
                     }
                 }
             }
