@@ -11,8 +11,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 
 		public override void FillByBinary(byte[] bts, int offset = 0, int len = -1, int ProtocolVersion = 0)
 		{
-			bool flag = bts != null && bts.Length >= offset + System.Runtime.InteropServices.Marshal.SizeOf(this.exFileInfo);
-			if (flag)
+			if (bts != null && bts.Length >= offset + System.Runtime.InteropServices.Marshal.SizeOf(this.exFileInfo))
 			{
 				this.exFileInfo.szFileName = new byte[32];
 				Array.Copy(bts, offset, this.exFileInfo.szFileName, 0, 32);

@@ -12,8 +12,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 
 		public override void FillByBinary(byte[] bts, int offset = 0, int len = -1, int ProtocolVersion = 0)
 		{
-			bool flag = bts != null && bts.Length >= offset + System.Runtime.InteropServices.Marshal.SizeOf(this.vehFileHDData);
-			if (flag)
+			if (bts != null && bts.Length >= offset + System.Runtime.InteropServices.Marshal.SizeOf(this.vehFileHDData))
 			{
 				this.vehFileHDData.fileFlag = new byte[4];
 				Array.Copy(bts, offset, this.vehFileHDData.fileFlag, 0, 4);

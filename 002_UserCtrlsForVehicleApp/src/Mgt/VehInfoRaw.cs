@@ -11,8 +11,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 
 		public override void FillByBinary(byte[] bts, int offset = 0, int len = -1, int ProtocolVersion = 0)
 		{
-			bool flag = bts != null && bts.Length >= offset + System.Runtime.InteropServices.Marshal.SizeOf(this.vehInfoRaw);
-			if (flag)
+			if (bts != null && bts.Length >= offset + System.Runtime.InteropServices.Marshal.SizeOf(this.vehInfoRaw))
 			{
 				this.vehInfoRaw.timeStamp = BitConverter.ToInt32(bts, offset);
 				this.vehInfoRaw.vehInfo = new byte[504];

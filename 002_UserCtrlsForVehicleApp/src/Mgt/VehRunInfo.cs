@@ -15,8 +15,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 		public override void FillByBinary(byte[] bts, int offset = 0, int len = -1, int ProtocolVersion = 0)
 		{
 			offset += 204;
-			bool flag = bts != null && bts.Length >= offset + 28;
-			if (flag)
+			if (bts != null && bts.Length >= offset + 28)
 			{
 				this.RunInfo = default(RUN_INFO);
 				this.RunInfo.iGPSValidity = BitConverter.ToInt32(bts, offset);

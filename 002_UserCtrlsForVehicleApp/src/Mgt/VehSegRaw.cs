@@ -12,8 +12,7 @@ namespace UserCtrlsForVehicleApp.Mgt
 
 		public override void FillByBinary(byte[] bts, int offset = 0, int len = -1, int ProtocolVersion = 0)
 		{
-			bool flag = bts != null && bts.Length >= offset + System.Runtime.InteropServices.Marshal.SizeOf(this.vehSegRaw);
-			if (flag)
+			if (bts != null && bts.Length >= offset + System.Runtime.InteropServices.Marshal.SizeOf(this.vehSegRaw))
 			{
 				this.vehSegRaw.startTime = BitConverter.ToInt32(bts, offset);
 				this.vehSegRaw.endTime = BitConverter.ToInt32(bts, offset + 4);
