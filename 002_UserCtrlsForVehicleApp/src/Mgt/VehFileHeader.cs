@@ -12,12 +12,10 @@ namespace UserCtrlsForVehicleApp.Mgt
 
 		public override void FillByBinary(byte[] bts, int offset = 0, int len = -1, int ProtocolVersion = 0)
 		{
-			bool flag = bts != null && bts.Length >= offset + System.Runtime.InteropServices.Marshal.SizeOf(this.vehFileHeader);
-			if (flag)
+			if (bts != null && bts.Length >= offset + System.Runtime.InteropServices.Marshal.SizeOf(this.vehFileHeader))
 			{
 				VEH_FILE_HDDATA vehFileHDData = DataBase<VehFileHDData>.NewEntity(bts, offset, -1, 0).vehFileHDData;
-				bool flag2 = vehFileHDData.startTime > 0 && vehFileHDData.endTime > 0;
-				if (flag2)
+				if (vehFileHDData.startTime > 0 && vehFileHDData.endTime > 0)
 				{
 					this.vehFileHeader.head = vehFileHDData;
 					this.vehFileHeader.res = new byte[472];
