@@ -40,12 +40,10 @@ namespace UserCtrlsForVehicleApp
             ((System.ComponentModel.ISupportInitialize)(this.picBoxAxis)).BeginInit();
             base.SuspendLayout();
             this.picBoxMove.Image = Properties.Resources.SliderHandle;
-            Point point1 = new Point(12, 62);
-            this.picBoxMove.Location = point1;
+            this.picBoxMove.Location = new Point(12, 62);
             this.picBoxMove.Margin = new System.Windows.Forms.Padding(0);
             this.picBoxMove.Name = "picBoxMove";
-            Size size1 = new Size(0x10, 0x10);
-            this.picBoxMove.Size = size1;
+            this.picBoxMove.Size = new Size(0x10, 0x10);
             this.picBoxMove.TabIndex = 1;
             this.picBoxMove.TabStop = false;
             this.picBoxMove.MouseDown += new MouseEventHandler(this.picBoxMove_MouseDown);
@@ -53,12 +51,10 @@ namespace UserCtrlsForVehicleApp
             this.picBoxMove.MouseUp += new MouseEventHandler(this.picBoxMove_MouseUp);
             this.picBoxAxis.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.picBoxAxis.BackColor = System.Drawing.Color.Gray;
-            Point point2 = new Point(0x13, 10);
-            this.picBoxAxis.Location = point2;
+            this.picBoxAxis.Location = new Point(0x13, 10);
             this.picBoxAxis.Margin = new System.Windows.Forms.Padding(0);
             this.picBoxAxis.Name = "picBoxAxis";
-            Size size2 = new Size(2, 120);
-            this.picBoxAxis.Size = size2;
+            this.picBoxAxis.Size = new Size(2, 120);
             this.picBoxAxis.TabIndex = 0;
             this.picBoxAxis.TabStop = false;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
@@ -128,11 +124,11 @@ namespace UserCtrlsForVehicleApp
                     // handle width), so higher values sit higher. With the designer sizes (0–100,
                     // 16 px handle), 50 gives 50 percent, offset 57, Y = 67. The subtraction cannot
                     // wrap because value is at least the minimum.
-                    float num = ((this.m_uCurValue - this.m_uMinValue) * 100f) / (this.m_uMaxValue - this.m_uMinValue);
-                    int num2 = 100 - ((int)num);
-                    int num3 = (int)((num2 / 100f) * (130 - this.picBoxMove.Width));
+                    float percent = ((this.m_uCurValue - this.m_uMinValue) * 100f) / (this.m_uMaxValue - this.m_uMinValue);
+                    int invertedPercent = 100 - ((int)percent);
+                    int offsetY = (int)((invertedPercent / 100f) * (130 - this.picBoxMove.Width));
                     Point point = new Point(12, 10);
-                    point.Y = point.Y + num3;
+                    point.Y = point.Y + offsetY;
                     this.picBoxMove.Location = point;
                 }
             }
@@ -188,9 +184,9 @@ namespace UserCtrlsForVehicleApp
                 Point location = this.picBoxMove.Location;
                 // This inverts the drag range, so Y = 10 gives 100 percent and Y = 124 gives 0
                 // (with a 16 px handle). For example, Y = 67 gives 100 - 57*100/114 = 50.
-                float num = 100f - ((location.Y - 10f) * 100f) / (130f - this.picBoxMove.Width);
+                float percent = 100f - ((location.Y - 10f) * 100f) / (130f - this.picBoxMove.Width);
                 // The cast truncates, so a drag never reports above the percentage it reached.
-                this.m_uCurValue = this.m_uMinValue + (uint)(((this.m_uMaxValue - this.m_uMinValue) * num) / 100f);
+                this.m_uCurValue = this.m_uMinValue + (uint)(((this.m_uMaxValue - this.m_uMinValue) * percent) / 100f);
                 this.TrackWndNotify(e);
             }
         }
