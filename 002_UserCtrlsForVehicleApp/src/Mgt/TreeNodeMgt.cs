@@ -377,13 +377,13 @@ namespace UserCtrlsForVehicleApp.Mgt
         }
 
         public static Boolean Is255IP(string strIP) {
-            string[] array = strIP.Split('.');
-            if (array.Length < 4) return false;
-            int b1;
-            int.TryParse(array[0], out b1);
-            int b2;
-            int.TryParse(array[3], out b2);
-            if (b1 > 223 || b2 >= 255) return false;
+            string[] octets = strIP.Split('.');
+            if (octets.Length < 4) return false;
+            int firstOctet;
+            int.TryParse(octets[0], out firstOctet);
+            int lastOctet;
+            int.TryParse(octets[3], out lastOctet);
+            if (firstOctet > 223 || lastOctet >= 255) return false;
             return true;
         }
 
