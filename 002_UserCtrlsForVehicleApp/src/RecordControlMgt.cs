@@ -1194,18 +1194,18 @@ namespace UserCtrlsForVehicleApp
                 {
                     NET_DVR_FINDDATA_V30 stFindDataV30 = new NET_DVR_FINDDATA_V30();
 
-                    int flag = HCNetSDK.NET_DVR_FindNextFile_V30(nRet, ref stFindDataV30);
+                    int findResult = HCNetSDK.NET_DVR_FindNextFile_V30(nRet, ref stFindDataV30);
                     while (true)
                     {
                         // Code 1000 means a file record was filled in. Codes 1001 (no file) and
                         // 1003 (no more files) end the search, and 1004 (search exception) ends it
                         // too, as does a negative code (call failed). Any other code, such as 1002
                         // (still searching), falls through and asks again.
-                        if (flag < 0)
+                        if (findResult < 0)
                         {
                             break;
                         }
-                        if (flag == 1000)
+                        if (findResult == 1000)
                         {
                             FILE_INFO stFileInfo = new FILE_INFO();
                            stFileInfo.nChannel = (uint)i;
@@ -1223,16 +1223,16 @@ namespace UserCtrlsForVehicleApp
                             stFileInfo.nUserID = device.nLoginID;
                             AddFileInfo(stFileInfo);
                         }
-                        else if (flag == 1001 || flag == 1003)
+                        else if (findResult == 1001 || findResult == 1003)
                         {
                             break;
                         }
-                        else if (flag == 1004)
+                        else if (findResult == 1004)
                         {
                             break;
                         }
 
-                        flag = HCNetSDK.NET_DVR_FindNextFile_V30(nRet, ref stFindDataV30);
+                        findResult = HCNetSDK.NET_DVR_FindNextFile_V30(nRet, ref stFindDataV30);
                     }
 
                     //关闭资源
@@ -1259,16 +1259,16 @@ namespace UserCtrlsForVehicleApp
                 {
                     NET_DVR_FINDDATA_V30 stFindDataV30 = new NET_DVR_FINDDATA_V30();
 
-                    int flag = HCNetSDK.NET_DVR_FindNextFile_V30(nRet, ref stFindDataV30);
+                    int findResult = HCNetSDK.NET_DVR_FindNextFile_V30(nRet, ref stFindDataV30);
                     while (true)
                     {
                         // Same result codes as the analog loop. Only 1000 adds a record, and 1001,
                         // 1003 and 1004 end this channel.
-                        if (flag < 0)
+                        if (findResult < 0)
                         {
                             break;
                         }
-                        if (flag == 1000)
+                        if (findResult == 1000)
                         {
                             FILE_INFO stFileInfo = new FILE_INFO();
                             // IP channels are renumbered so they follow the analog ones. For
@@ -1285,16 +1285,16 @@ namespace UserCtrlsForVehicleApp
                             stFileInfo.nUserID = device.nLoginID;
                             AddFileInfo(stFileInfo);
                         }
-                        else if (flag == 1001 || flag == 1003)
+                        else if (findResult == 1001 || findResult == 1003)
                         {
                             break;
                         }
-                        else if (flag == 1004)
+                        else if (findResult == 1004)
                         {
                             break;
                         }
 
-                        flag = HCNetSDK.NET_DVR_FindNextFile_V30(nRet, ref stFindDataV30);
+                        findResult = HCNetSDK.NET_DVR_FindNextFile_V30(nRet, ref stFindDataV30);
                     }
 
                     //关闭资源
@@ -1360,16 +1360,16 @@ namespace UserCtrlsForVehicleApp
                 {
                     NET_DVR_FINDDATA_V30 stFindDataV30 = new NET_DVR_FINDDATA_V30();
 
-                    int flag = HCNetSDK.NET_DVR_FindNextFile_V30(nRet, ref stFindDataV30);
+                    int findResult = HCNetSDK.NET_DVR_FindNextFile_V30(nRet, ref stFindDataV30);
                     while (true)
                     {
                         // Same result codes as in ReadFileFromNet. Only 1000 adds a record, and
                         // 1001, 1003 and 1004 end this channel.
-                        if (flag < 0)
+                        if (findResult < 0)
                         {
                             break;
                         }
-                        if (flag == 1000)
+                        if (findResult == 1000)
                         {
                             
                             FILE_INFO stFileInfo = new FILE_INFO();
@@ -1384,16 +1384,16 @@ namespace UserCtrlsForVehicleApp
                             stFileInfo.nUserID = device.nLoginID;
                             AddFileInfo(stFileInfo);
                         }
-                        else if (flag == 1001 || flag == 1003)
+                        else if (findResult == 1001 || findResult == 1003)
                         {
                             break;
                         }
-                        else if (flag == 1004)
+                        else if (findResult == 1004)
                         {
                             break;
                         }
 
-                        flag = HCNetSDK.NET_DVR_FindNextFile_V30(nRet, ref stFindDataV30);
+                        findResult = HCNetSDK.NET_DVR_FindNextFile_V30(nRet, ref stFindDataV30);
                     }
 
                     HCNetSDK.NET_DVR_FindClose_V30(nRet);
@@ -1438,31 +1438,31 @@ namespace UserCtrlsForVehicleApp
                 {
                     NET_DVR_FIND_PICTURE stFindPicxtureV30 = new NET_DVR_FIND_PICTURE();
 
-                    int flag = HCNetSDK.NET_DVR_FindNextPicture(nRet, ref stFindPicxtureV30);
+                    int findResult = HCNetSDK.NET_DVR_FindNextPicture(nRet, ref stFindPicxtureV30);
                     while (true)
                     {
                         // Same result codes as the record searches, but only the picture file name
                         // is kept.
-                        if (flag < 0)
+                        if (findResult < 0)
                         {
                             break;
                         }
-                        if (flag == 1000)
+                        if (findResult == 1000)
                         {
                             // Only file names are kept, appended channel by channel in analog
                             // channel order.
                             listPic.Add(stFindPicxtureV30.sFileName);
                         }
-                        else if (flag == 1001 || flag == 1003)
+                        else if (findResult == 1001 || findResult == 1003)
                         {
                             break;
                         }
-                        else if (flag == 1004)
+                        else if (findResult == 1004)
                         {
                             break;
                         }
 
-                        flag = HCNetSDK.NET_DVR_FindNextPicture(nRet, ref stFindPicxtureV30);
+                        findResult = HCNetSDK.NET_DVR_FindNextPicture(nRet, ref stFindPicxtureV30);
                     }
 
                     //关闭资源
