@@ -878,7 +878,7 @@ namespace UserCtrlsForVehicleApp
                             //设置速度单位
                             meter.SpeedMode = SpeedUnitMode.MPH;
                         }
-                        meter.CurrentMPHSpeedValue = (uint)((float)stVehicleInfo.stRunInfo.iSpeed / 160934.4f);
+                        meter.CurrentMPHSpeedValue = (uint)(stVehicleInfo.stRunInfo.iSpeed / 160934.4f);
 
                         //设置经度方向
                         meter.LongtitudeValue = stVehicleInfo.stRunInfo.iLongtitude;
@@ -893,7 +893,7 @@ namespace UserCtrlsForVehicleApp
 
 
                         //设置当前的地理位置方位
-                        meter.CurrentDirectionValue = (int)((float)stVehicleInfo.stRunInfo.iDirection / 100.0f);
+                        meter.CurrentDirectionValue = (int)(stVehicleInfo.stRunInfo.iDirection / 100.0f);
 
                         //设置取暖、刹车、
                         meter.MeterAlarm = Convert.ToBoolean(stVehicleInfo.stRunInfo.byteAlarm);
@@ -954,11 +954,11 @@ namespace UserCtrlsForVehicleApp
                             // not play.
                             if (LocalParamMgt.GetInstance().SpeedUint == 0)
                             {
-                                speedThrashHold = (uint)((float)stVehicleInfo.stRunInfo.iSpeed / 100000.0f);
+                                speedThrashHold = (uint)(stVehicleInfo.stRunInfo.iSpeed / 100000.0f);
                             }
                             else
                             {
-                                speedThrashHold = (uint)((float)stVehicleInfo.stRunInfo.iSpeed / 160934.4f);
+                                speedThrashHold = (uint)(stVehicleInfo.stRunInfo.iSpeed / 160934.4f);
                             }
 
                             //比较是否超速
@@ -976,7 +976,7 @@ namespace UserCtrlsForVehicleApp
                     {
                         // The status speed always divides by 100000, so it stays in km/h whatever
                         // SpeedUint holds.
-                        gSensor.Speed = (uint)((float)stVehicleInfo.stRunInfo.iSpeed / 100000.0f);
+                        gSensor.Speed = (uint)(stVehicleInfo.stRunInfo.iSpeed / 100000.0f);
                     }
                     //设置Gsensor参数
                     if (stVehicleInfo.stRunInfo.iGForceSensorValidity != 0)
