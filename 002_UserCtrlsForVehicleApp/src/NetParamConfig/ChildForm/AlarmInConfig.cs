@@ -828,8 +828,7 @@ namespace UserCtrlsForVehicleApp.NetParamConfig.ChildForm
         /// </summary>
         private void cbAlarmInDeal_CheckedChanged(object sender)
         {
-            bool isChecked = this.cbAlarmInDeal.Checked;
-            if (isChecked)
+            if (this.cbAlarmInDeal.Checked)
             {
                 this.multiPictureBoxAlarmDeal.Enabled = true;
             }
