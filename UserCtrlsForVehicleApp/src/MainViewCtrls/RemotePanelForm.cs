@@ -371,6 +371,9 @@ namespace UserCtrlsForVehicleApp.MainViewCtrls
                     case 11:
                         sdkReturnValue = HCNetSDK.NET_DVR_ClickKey(_Device.nLoginID, PTZCommand.KEY_CODE_REC);
                         break;
+                    case 12:
+                        sdkReturnValue = HCNetSDK.NET_DVR_ClickKey(_Device.nLoginID, PTZCommand.KEY_CODE_PAN);
+                        break;
                     case 13:
                         sdkReturnValue = HCNetSDK.NET_DVR_ClickKey(_Device.nLoginID, PTZCommand.KEY_CODE_M);
                         break;
